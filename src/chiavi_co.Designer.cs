@@ -1,0 +1,14 @@
+namespace programmazione
+{
+    partial class chiavi_co
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

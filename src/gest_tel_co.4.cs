@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace programmazione {
+    public partial class gest_tel_co : UserControl {
+	}
+}
