@@ -4,8 +4,6 @@ using System.Windows.Forms;
 namespace programmazione
 {
 	public partial class fun_var_co : System.Windows.Forms.UserControl {
-		public static CheckBox[] zona_xx_aes_ck;
-		public static CheckBox[] zona_xx_din_ck;
 		
 		/// <summary>
 		/// Copies the panel's choices into prog.prog_centrale bit by bit. Each option sets its bit

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Media;
-using Ini.Net;
 
 
 
@@ -457,15 +456,5 @@ namespace programmazione
         private System.Windows.Forms.Label msg_par2_usc_09_lb;
         private System.Windows.Forms.Label msg_par3_usc_09_lb;
         private System.Windows.Forms.Label msg_par3_usc_10_lb;
-
-        /// <summary>
-        /// The control is meant to be built only through this constructor. Each control field is
-        /// null until InitializeComponent assigns it, so any use of a label must come after this
-        /// call.
-        /// </summary>
-        public msg_voc_co()
-        {
-            InitializeComponent();
-        }
     }
 }
