@@ -5,6 +5,8 @@ namespace programmazione
 {
   public partial class zone_co : UserControl
   {
+    public bool STOP_LETTURA_ZONA_RADIO = false;
+    public bool LETTURA_IN_CORSO = false;
     /// <summary>
     /// Collects the forty zones' controls into parallel arrays, so the rest of the page can handle
     /// a zone by its index instead of by control name.
