@@ -402,7 +402,7 @@ namespace programmazione
             if (Programmazione.rich_cod)
             {
                 Programmazione.codice_inserito = false;
-                def.usb2.CHECK_CODICE(richiesta_codice.codice_byte[0], richiesta_codice.codice_byte[1], richiesta_codice.codice_byte[2], def.usb2.ver_fw_1, def.usb2.ver_fw_1);
+                def.usb2.CHECK_CODICE(richiesta_codice.codice_byte[0], richiesta_codice.codice_byte[1], richiesta_codice.codice_byte[2], def.usb2.ver_fw_1, def.usb2.ver_fw_2);
                 if (def.usb2.port_read[0] == 0x03)
                 {
                     if (def.usb2.port_read[1] == 0x00)
@@ -418,7 +418,7 @@ namespace programmazione
                     if (Programmazione.rich_cod)
                     {
                         Programmazione.codice_inserito = false;
-                        def.usb2.CHECK_CODICE(richiesta_codice.codice_byte[0], richiesta_codice.codice_byte[1], richiesta_codice.codice_byte[2], def.usb2.ver_fw_1, def.usb2.ver_fw_1);
+                        def.usb2.CHECK_CODICE(richiesta_codice.codice_byte[0], richiesta_codice.codice_byte[1], richiesta_codice.codice_byte[2], def.usb2.ver_fw_1, def.usb2.ver_fw_2);
                         if (def.usb2.port_read[0] == 0x03)
                         {
                             if (def.usb2.port_read[1] == 0x01)
