@@ -146,7 +146,7 @@ def main():
             elif c == 16:
                 for d in perif:
                     scrivi(bytes([0x10]) + d + bytes([chk(d)]))
-                    time.sleep(0.05)
+                    time.sleep(0.1)  # one frame per read of the caller (it waits 200 ms at most)
                 scrivi([2])
             elif c == 6:
                 stato["pagine"] += 1
