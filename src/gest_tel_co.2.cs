@@ -38,11 +38,12 @@ namespace programmazione
                     // This always removes the last character, not the one that failed the test.
                     // That only removes the right one when the rejected character was typed at the
                     // end. Setting Text raises TextChanged again, so this handler runs again on
-                    // the shorter text before the loop goes on.
+                    // the shorter text; the break stops this pass, whose bytes are stale.
                     tel_12_numero_tb.Text = tel_12_numero_tb.Text.Remove
                         (text_in_byte.Length - 1,
                          1
                     );
+                    break;
                 }
             }
 
@@ -87,6 +88,7 @@ namespace programmazione
                         (text_in_byte.Length - 1,
                          1
                     );
+                    break;
                 }
             }
 
@@ -124,6 +126,7 @@ namespace programmazione
                         (text_in_byte.Length - 1,
                          1
                     );
+                    break;
                 }
             }
 
@@ -161,6 +164,7 @@ namespace programmazione
                         (text_in_byte.Length - 1,
                          1
                     );
+                    break;
                 }
             }
 
@@ -198,6 +202,7 @@ namespace programmazione
                         (text_in_byte.Length - 1,
                          1
                     );
+                    break;
                 }
             }
 

@@ -285,6 +285,7 @@ namespace programmazione
  			this.tel_07_abi_ck.Size = new System.Drawing.Size(15, 14);
  			this.tel_07_abi_ck.TabIndex = 13;
  			this.tel_07_abi_ck.UseVisualStyleBackColor = true;
+ 			this.tel_07_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_07_numero_tb_TextChanged);
  			// 
  			// label68
  			// 
@@ -1003,6 +1004,7 @@ namespace programmazione
  			this.tel_08_abi_ck.Size = new System.Drawing.Size(15, 14);
  			this.tel_08_abi_ck.TabIndex = 13;
  			this.tel_08_abi_ck.UseVisualStyleBackColor = true;
+ 			this.tel_08_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_08_numero_tb_TextChanged);
  			// 
  			// label83
  			// 

@@ -119,6 +119,7 @@ namespace programmazione
             this.tel_16_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_16_abi_ck.TabIndex = 13;
             this.tel_16_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_16_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_16_numero_tb_TextChanged);
 
             // label227
             //

@@ -229,6 +229,7 @@ namespace programmazione
             this.tel_10_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_10_abi_ck.TabIndex = 13;
             this.tel_10_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_10_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_10_numero_tb_TextChanged);
             // 
             // label113
             // 
@@ -947,6 +948,7 @@ namespace programmazione
             this.tel_11_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_11_abi_ck.TabIndex = 13;
             this.tel_11_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_11_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_11_numero_tb_TextChanged);
             // 
             // label128
             // 

@@ -545,6 +545,7 @@ namespace programmazione
             this.tel_12_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_12_abi_ck.TabIndex = 13;
             this.tel_12_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_12_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_12_numero_tb_TextChanged);
             //
             // label143
             //

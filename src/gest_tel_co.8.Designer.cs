@@ -183,6 +183,7 @@ namespace programmazione
             this.tel_13_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_13_abi_ck.TabIndex = 13;
             this.tel_13_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_13_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_13_numero_tb_TextChanged);
             // 
             // label182
             // 
@@ -901,6 +902,7 @@ namespace programmazione
             this.tel_14_abi_ck.Size = new System.Drawing.Size(15, 14);
             this.tel_14_abi_ck.TabIndex = 13;
             this.tel_14_abi_ck.UseVisualStyleBackColor = true;
+            this.tel_14_abi_ck.CheckedChanged += new System.EventHandler(this.Tel_14_numero_tb_TextChanged);
             // 
             // label197
             // 

@@ -426,8 +426,9 @@ namespace programmazione
                         if (dati.Length != 8192)
                         {
                             MessageBox.Show("File non valido!", "Lettura programmazione da archivio", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            leggi_da_file_btn.BackColor = colore_pulsanti;
-                            return;
+                            dati.Close();
+                            stato_lb.Text = "";
+                            goto fine_lettura;
                         }
                         for (int j = 0; j < 256; j++)
                         {
@@ -495,6 +496,7 @@ namespace programmazione
             {
                 stato_lb.Text = "";
             }
+        fine_lettura:
             sezioni_ts.Enabled = true;
             nuova_prg_btn.Enabled = true;
             salva_su_file_btn.Enabled = true;
