@@ -7,10 +7,10 @@ namespace programmazione
     public partial class frm_voc_msg : Form
     {
         /// <summary>
-        /// Static and refilled by every constructor. Slots 0..num_vocaboli are real words, 195..250
-        /// hold "...", and 251..254 stay null, so loops must never go past 250.
+        /// Static and refilled by every constructor. One slot per byte value, since a byte of row 14
+        /// indexes it: 0..num_vocaboli are real words, 195..250 hold "...", and 251..255 stay null.
         /// </summary>
-        public static string[] msg_voc = new string[255];         
+        public static string[] msg_voc = new string[256];         
         /// <summary>
         /// Last valid word index, inclusive: entries 0..194 make 195 words. Every loop below uses
         /// &lt;=, so it must stay equal to the index of the final word.
@@ -290,7 +290,7 @@ namespace programmazione
 
             for (int i = 0; i <= num_vocaboli; i++) 
             {  
-                // Only goes up to num_vocaboli, so the null slots 251..254 are never touched.
+                // Only goes up to num_vocaboli, so the null slots 251..255 are never touched.
                 if(msg_voc[i].ToLower().StartsWith(ric_msg_voc_tb.Text.ToLower())) 
                 msg_voc_lb.Items.Add(msg_voc[i]); 
     		}

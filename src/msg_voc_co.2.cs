@@ -18,6 +18,8 @@ namespace programmazione
         /// Zone k (0-based) uses row k + 24 of msg_voc_lb.
         /// </summary>
         private Label[] msg_nome_zona_xx_lb = new Label[40];
+        private Label[,] msg_voc_lb = new Label[64, 4];
+        private frm_voc_msg frm_voc_msg = new frm_voc_msg();
 
         public msg_voc_co()
         {
