@@ -543,24 +543,28 @@ namespace programmazione
             // 
             this.msg_par1_area_a_lb.Dock = DockStyle.Fill;
             this.msg_par1_area_a_lb.Name = "msg_par1_area_a_lb";
+            this.msg_par1_area_a_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_area_a_lb.Click += this.Msg_par1_area_a_lb_Click;
             // 
             // msg_par2_area_a_lb
             // 
             this.msg_par2_area_a_lb.Dock = DockStyle.Fill;
             this.msg_par2_area_a_lb.Name = "msg_par2_area_a_lb";
+            this.msg_par2_area_a_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_area_a_lb.Click += this.Msg_par2_area_a_lb_Click;
             // 
             // msg_par3_area_a_lb
             // 
             this.msg_par3_area_a_lb.Dock = DockStyle.Fill;
             this.msg_par3_area_a_lb.Name = "msg_par3_area_a_lb";
+            this.msg_par3_area_a_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_area_a_lb.Click += this.Msg_par3_area_a_lb_Click;
             // 
             // msg_par4_area_a_lb
             // 
             this.msg_par4_area_a_lb.Dock = DockStyle.Fill;
             this.msg_par4_area_a_lb.Name = "msg_par4_area_a_lb";
+            this.msg_par4_area_a_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_area_a_lb.Click += this.Msg_par4_area_a_lb_Click;
             // 
             // msg_nome_area_b_lb
@@ -573,24 +577,28 @@ namespace programmazione
             // 
             this.msg_par1_area_b_lb.Dock = DockStyle.Fill;
             this.msg_par1_area_b_lb.Name = "msg_par1_area_b_lb";
+            this.msg_par1_area_b_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_area_b_lb.Click += this.Msg_par1_area_b_lb_Click;
             // 
             // msg_par2_area_b_lb
             // 
             this.msg_par2_area_b_lb.Dock = DockStyle.Fill;
             this.msg_par2_area_b_lb.Name = "msg_par2_area_b_lb";
+            this.msg_par2_area_b_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_area_b_lb.Click += this.Msg_par2_area_b_lb_Click;
             // 
             // msg_par3_area_b_lb
             // 
             this.msg_par3_area_b_lb.Dock = DockStyle.Fill;
             this.msg_par3_area_b_lb.Name = "msg_par3_area_b_lb";
+            this.msg_par3_area_b_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_area_b_lb.Click += this.Msg_par3_area_b_lb_Click;
             // 
             // msg_par4_area_b_lb
             // 
             this.msg_par4_area_b_lb.Dock = DockStyle.Fill;
             this.msg_par4_area_b_lb.Name = "msg_par4_area_b_lb";
+            this.msg_par4_area_b_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_area_b_lb.Click += this.Msg_par4_area_b_lb_Click;
             // 
             // msg_nome_area_c_lb
@@ -603,24 +611,28 @@ namespace programmazione
             // 
             this.msg_par1_area_c_lb.Dock = DockStyle.Fill;
             this.msg_par1_area_c_lb.Name = "msg_par1_area_c_lb";
+            this.msg_par1_area_c_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_area_c_lb.Click += this.Msg_par1_area_c_lb_Click;
             // 
             // msg_par2_area_c_lb
             // 
             this.msg_par2_area_c_lb.Dock = DockStyle.Fill;
             this.msg_par2_area_c_lb.Name = "msg_par2_area_c_lb";
+            this.msg_par2_area_c_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_area_c_lb.Click += this.Msg_par2_area_c_lb_Click;
             // 
             // msg_par3_area_c_lb
             // 
             this.msg_par3_area_c_lb.Dock = DockStyle.Fill;
             this.msg_par3_area_c_lb.Name = "msg_par3_area_c_lb";
+            this.msg_par3_area_c_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_area_c_lb.Click += this.Msg_par3_area_c_lb_Click;
             // 
             // msg_par4_area_c_lb
             // 
             this.msg_par4_area_c_lb.Dock = DockStyle.Fill;
             this.msg_par4_area_c_lb.Name = "msg_par4_area_c_lb";
+            this.msg_par4_area_c_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_area_c_lb.Click += this.Msg_par4_area_c_lb_Click;
             // 
             // msg_nome_area_d_lb
@@ -633,24 +645,28 @@ namespace programmazione
             // 
             this.msg_par1_area_d_lb.Dock = DockStyle.Fill;
             this.msg_par1_area_d_lb.Name = "msg_par1_area_d_lb";
+            this.msg_par1_area_d_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_area_d_lb.Click += this.Msg_par1_area_d_lb_Click;
             // 
             // msg_par2_area_d_lb
             // 
             this.msg_par2_area_d_lb.Dock = DockStyle.Fill;
             this.msg_par2_area_d_lb.Name = "msg_par2_area_d_lb";
+            this.msg_par2_area_d_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_area_d_lb.Click += this.Msg_par2_area_d_lb_Click;
             // 
             // msg_par3_area_d_lb
             // 
             this.msg_par3_area_d_lb.Dock = DockStyle.Fill;
             this.msg_par3_area_d_lb.Name = "msg_par3_area_d_lb";
+            this.msg_par3_area_d_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_area_d_lb.Click += this.Msg_par3_area_d_lb_Click;
             // 
             // msg_par4_area_d_lb
             // 
             this.msg_par4_area_d_lb.Dock = DockStyle.Fill;
             this.msg_par4_area_d_lb.Name = "msg_par4_area_d_lb";
+            this.msg_par4_area_d_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_area_d_lb.Click += this.Msg_par4_area_d_lb_Click;
             // 
             // label42
@@ -868,24 +884,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_01_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_01_lb.Name = "msg_par1_zona_01_lb";
+            this.msg_par1_zona_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_01_lb.Click += this.Msg_par1_zona_01_lb_Click;
             // 
             // msg_par2_zona_01_lb
             // 
             this.msg_par2_zona_01_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_01_lb.Name = "msg_par2_zona_01_lb";
+            this.msg_par2_zona_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_01_lb.Click += this.Msg_par2_zona_01_lb_Click;
             // 
             // msg_par3_zona_01_lb
             // 
             this.msg_par3_zona_01_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_01_lb.Name = "msg_par3_zona_01_lb";
+            this.msg_par3_zona_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_01_lb.Click += this.Msg_par3_zona_01_lb_Click;
             // 
             // msg_par4_zona_01_lb
             // 
             this.msg_par4_zona_01_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_01_lb.Name = "msg_par4_zona_01_lb";
+            this.msg_par4_zona_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_01_lb.Click += this.Msg_par4_zona_01_lb_Click;
             // 
             // msg_nome_zona_02_lb
@@ -898,24 +918,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_02_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_02_lb.Name = "msg_par1_zona_02_lb";
+            this.msg_par1_zona_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_02_lb.Click += this.Msg_par1_zona_02_lb_Click;
             // 
             // msg_par2_zona_02_lb
             // 
             this.msg_par2_zona_02_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_02_lb.Name = "msg_par2_zona_02_lb";
+            this.msg_par2_zona_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_02_lb.Click += this.Msg_par2_zona_02_lb_Click;
             // 
             // msg_par3_zona_02_lb
             // 
             this.msg_par3_zona_02_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_02_lb.Name = "msg_par3_zona_02_lb";
+            this.msg_par3_zona_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_02_lb.Click += this.Msg_par3_zona_02_lb_Click;
             // 
             // msg_par4_zona_02_lb
             // 
             this.msg_par4_zona_02_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_02_lb.Name = "msg_par4_zona_02_lb";
+            this.msg_par4_zona_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_02_lb.Click += this.Msg_par4_zona_02_lb_Click;
             // 
             // msg_nome_zona_03_lb
@@ -928,24 +952,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_03_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_03_lb.Name = "msg_par1_zona_03_lb";
+            this.msg_par1_zona_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_03_lb.Click += this.Msg_par1_zona_03_lb_Click;
             // 
             // msg_par2_zona_03_lb
             // 
             this.msg_par2_zona_03_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_03_lb.Name = "msg_par2_zona_03_lb";
+            this.msg_par2_zona_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_03_lb.Click += this.Msg_par2_zona_03_lb_Click;
             // 
             // msg_par3_zona_03_lb
             // 
             this.msg_par3_zona_03_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_03_lb.Name = "msg_par3_zona_03_lb";
+            this.msg_par3_zona_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_03_lb.Click += this.Msg_par3_zona_03_lb_Click;
             // 
             // msg_par4_zona_03_lb
             // 
             this.msg_par4_zona_03_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_03_lb.Name = "msg_par4_zona_03_lb";
+            this.msg_par4_zona_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_03_lb.Click += this.Msg_par4_zona_03_lb_Click;
             // 
             // msg_nome_zona_04_lb
@@ -958,24 +986,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_04_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_04_lb.Name = "msg_par1_zona_04_lb";
+            this.msg_par1_zona_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_04_lb.Click += this.Msg_par1_zona_04_lb_Click;
             // 
             // msg_par2_zona_04_lb
             // 
             this.msg_par2_zona_04_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_04_lb.Name = "msg_par2_zona_04_lb";
+            this.msg_par2_zona_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_04_lb.Click += this.Msg_par2_zona_04_lb_Click;
             // 
             // msg_par3_zona_04_lb
             // 
             this.msg_par3_zona_04_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_04_lb.Name = "msg_par3_zona_04_lb";
+            this.msg_par3_zona_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_04_lb.Click += this.Msg_par3_zona_04_lb_Click;
             // 
             // msg_par4_zona_04_lb
             // 
             this.msg_par4_zona_04_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_04_lb.Name = "msg_par4_zona_04_lb";
+            this.msg_par4_zona_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_04_lb.Click += this.Msg_par4_zona_04_lb_Click;
             // 
             // msg_nome_zona_05_lb
@@ -988,24 +1020,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_05_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_05_lb.Name = "msg_par1_zona_05_lb";
+            this.msg_par1_zona_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_05_lb.Click += this.Msg_par1_zona_05_lb_Click;
             // 
             // msg_par2_zona_05_lb
             // 
             this.msg_par2_zona_05_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_05_lb.Name = "msg_par2_zona_05_lb";
+            this.msg_par2_zona_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_05_lb.Click += this.Msg_par2_zona_05_lb_Click;
             // 
             // msg_par3_zona_05_lb
             // 
             this.msg_par3_zona_05_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_05_lb.Name = "msg_par3_zona_05_lb";
+            this.msg_par3_zona_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_05_lb.Click += this.Msg_par3_zona_05_lb_Click;
             // 
             // msg_par4_zona_05_lb
             // 
             this.msg_par4_zona_05_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_05_lb.Name = "msg_par4_zona_05_lb";
+            this.msg_par4_zona_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_05_lb.Click += this.Msg_par4_zona_05_lb_Click;
             // 
             // msg_nome_zona_06_lb
@@ -1018,24 +1054,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_06_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_06_lb.Name = "msg_par1_zona_06_lb";
+            this.msg_par1_zona_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_06_lb.Click += this.Msg_par1_zona_06_lb_Click;
             // 
             // msg_par2_zona_06_lb
             // 
             this.msg_par2_zona_06_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_06_lb.Name = "msg_par2_zona_06_lb";
+            this.msg_par2_zona_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_06_lb.Click += this.Msg_par2_zona_06_lb_Click;
             // 
             // msg_par3_zona_06_lb
             // 
             this.msg_par3_zona_06_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_06_lb.Name = "msg_par3_zona_06_lb";
+            this.msg_par3_zona_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_06_lb.Click += this.Msg_par3_zona_06_lb_Click;
             // 
             // msg_par4_zona_06_lb
             // 
             this.msg_par4_zona_06_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_06_lb.Name = "msg_par4_zona_06_lb";
+            this.msg_par4_zona_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_06_lb.Click += this.Msg_par4_zona_06_lb_Click;
             // 
             // msg_nome_zona_07_lb
@@ -1048,24 +1088,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_07_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_07_lb.Name = "msg_par1_zona_07_lb";
+            this.msg_par1_zona_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_07_lb.Click += this.Msg_par1_zona_07_lb_Click;
             // 
             // msg_par2_zona_07_lb
             // 
             this.msg_par2_zona_07_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_07_lb.Name = "msg_par2_zona_07_lb";
+            this.msg_par2_zona_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_07_lb.Click += this.Msg_par2_zona_07_lb_Click;
             // 
             // msg_par3_zona_07_lb
             // 
             this.msg_par3_zona_07_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_07_lb.Name = "msg_par3_zona_07_lb";
+            this.msg_par3_zona_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_07_lb.Click += this.Msg_par3_zona_07_lb_Click;
             // 
             // msg_par4_zona_07_lb
             // 
             this.msg_par4_zona_07_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_07_lb.Name = "msg_par4_zona_07_lb";
+            this.msg_par4_zona_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_07_lb.Click += this.Msg_par4_zona_07_lb_Click;
             // 
             // msg_nome_zona_08_lb
@@ -1078,24 +1122,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_08_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_08_lb.Name = "msg_par1_zona_08_lb";
+            this.msg_par1_zona_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_08_lb.Click += this.Msg_par1_zona_08_lb_Click;
             // 
             // msg_par2_zona_08_lb
             // 
             this.msg_par2_zona_08_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_08_lb.Name = "msg_par2_zona_08_lb";
+            this.msg_par2_zona_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_08_lb.Click += this.Msg_par2_zona_08_lb_Click;
             // 
             // msg_par3_zona_08_lb
             // 
             this.msg_par3_zona_08_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_08_lb.Name = "msg_par3_zona_08_lb";
+            this.msg_par3_zona_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_08_lb.Click += this.Msg_par3_zona_08_lb_Click;
             // 
             // msg_par4_zona_08_lb
             // 
             this.msg_par4_zona_08_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_08_lb.Name = "msg_par4_zona_08_lb";
+            this.msg_par4_zona_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_08_lb.Click += this.Msg_par4_zona_08_lb_Click;
             // 
             // tabPage8
@@ -1213,24 +1261,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_09_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_09_lb.Name = "msg_par1_zona_09_lb";
+            this.msg_par1_zona_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_09_lb.Click += this.Msg_par1_zona_09_lb_Click;
             // 
             // msg_par2_zona_09_lb
             // 
             this.msg_par2_zona_09_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_09_lb.Name = "msg_par2_zona_09_lb";
+            this.msg_par2_zona_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_09_lb.Click += this.Msg_par2_zona_09_lb_Click;
             // 
             // msg_par3_zona_09_lb
             // 
             this.msg_par3_zona_09_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_09_lb.Name = "msg_par3_zona_09_lb";
+            this.msg_par3_zona_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_09_lb.Click += this.Msg_par3_zona_09_lb_Click;
             // 
             // msg_par4_zona_09_lb
             // 
             this.msg_par4_zona_09_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_09_lb.Name = "msg_par4_zona_09_lb";
+            this.msg_par4_zona_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_09_lb.Click += this.Msg_par4_zona_09_lb_Click;
             // 
             // msg_nome_zona_10_lb
@@ -1243,24 +1295,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_10_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_10_lb.Name = "msg_par1_zona_10_lb";
+            this.msg_par1_zona_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_10_lb.Click += this.Msg_par1_zona_10_lb_Click;
             // 
             // msg_par2_zona_10_lb
             // 
             this.msg_par2_zona_10_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_10_lb.Name = "msg_par2_zona_10_lb";
+            this.msg_par2_zona_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_10_lb.Click += this.Msg_par2_zona_10_lb_Click;
             // 
             // msg_par3_zona_10_lb
             // 
             this.msg_par3_zona_10_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_10_lb.Name = "msg_par3_zona_10_lb";
+            this.msg_par3_zona_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_10_lb.Click += this.Msg_par3_zona_10_lb_Click;
             // 
             // msg_par4_zona_10_lb
             // 
             this.msg_par4_zona_10_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_10_lb.Name = "msg_par4_zona_10_lb";
+            this.msg_par4_zona_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_10_lb.Click += this.Msg_par4_zona_10_lb_Click;
             // 
             // msg_nome_zona_11_lb
@@ -1273,24 +1329,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_11_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_11_lb.Name = "msg_par1_zona_11_lb";
+            this.msg_par1_zona_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_11_lb.Click += this.Msg_par1_zona_11_lb_Click;
             // 
             // msg_par2_zona_11_lb
             // 
             this.msg_par2_zona_11_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_11_lb.Name = "msg_par2_zona_11_lb";
+            this.msg_par2_zona_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_11_lb.Click += this.Msg_par2_zona_11_lb_Click;
             // 
             // msg_par3_zona_11_lb
             // 
             this.msg_par3_zona_11_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_11_lb.Name = "msg_par3_zona_11_lb";
+            this.msg_par3_zona_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_11_lb.Click += this.Msg_par3_zona_11_lb_Click;
             // 
             // msg_par4_zona_11_lb
             // 
             this.msg_par4_zona_11_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_11_lb.Name = "msg_par4_zona_11_lb";
+            this.msg_par4_zona_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_11_lb.Click += this.Msg_par4_zona_11_lb_Click;
             // 
             // msg_nome_zona_12_lb
@@ -1303,24 +1363,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_12_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_12_lb.Name = "msg_par1_zona_12_lb";
+            this.msg_par1_zona_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_12_lb.Click += this.Msg_par1_zona_12_lb_Click;
             // 
             // msg_par2_zona_12_lb
             // 
             this.msg_par2_zona_12_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_12_lb.Name = "msg_par2_zona_12_lb";
+            this.msg_par2_zona_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_12_lb.Click += this.Msg_par2_zona_12_lb_Click;
             // 
             // msg_par3_zona_12_lb
             // 
             this.msg_par3_zona_12_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_12_lb.Name = "msg_par3_zona_12_lb";
+            this.msg_par3_zona_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_12_lb.Click += this.Msg_par3_zona_12_lb_Click;
             // 
             // msg_par4_zona_12_lb
             // 
             this.msg_par4_zona_12_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_12_lb.Name = "msg_par4_zona_12_lb";
+            this.msg_par4_zona_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_12_lb.Click += this.Msg_par4_zona_12_lb_Click;
             // 
             // msg_nome_zona_13_lb
@@ -1333,24 +1397,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_13_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_13_lb.Name = "msg_par1_zona_13_lb";
+            this.msg_par1_zona_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_13_lb.Click += this.Msg_par1_zona_13_lb_Click;
             // 
             // msg_par2_zona_13_lb
             // 
             this.msg_par2_zona_13_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_13_lb.Name = "msg_par2_zona_13_lb";
+            this.msg_par2_zona_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_13_lb.Click += this.Msg_par2_zona_13_lb_Click;
             // 
             // msg_par3_zona_13_lb
             // 
             this.msg_par3_zona_13_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_13_lb.Name = "msg_par3_zona_13_lb";
+            this.msg_par3_zona_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_13_lb.Click += this.Msg_par3_zona_13_lb_Click;
             // 
             // msg_par4_zona_13_lb
             // 
             this.msg_par4_zona_13_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_13_lb.Name = "msg_par4_zona_13_lb";
+            this.msg_par4_zona_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_13_lb.Click += this.Msg_par4_zona_13_lb_Click;
             // 
             // msg_nome_zona_14_lb
@@ -1363,24 +1431,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_14_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_14_lb.Name = "msg_par1_zona_14_lb";
+            this.msg_par1_zona_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_14_lb.Click += this.Msg_par1_zona_14_lb_Click;
             // 
             // msg_par2_zona_14_lb
             // 
             this.msg_par2_zona_14_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_14_lb.Name = "msg_par2_zona_14_lb";
+            this.msg_par2_zona_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_14_lb.Click += this.Msg_par2_zona_14_lb_Click;
             // 
             // msg_par3_zona_14_lb
             // 
             this.msg_par3_zona_14_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_14_lb.Name = "msg_par3_zona_14_lb";
+            this.msg_par3_zona_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_14_lb.Click += this.Msg_par3_zona_14_lb_Click;
             // 
             // msg_par4_zona_14_lb
             // 
             this.msg_par4_zona_14_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_14_lb.Name = "msg_par4_zona_14_lb";
+            this.msg_par4_zona_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_14_lb.Click += this.Msg_par4_zona_14_lb_Click;
             // 
             // msg_nome_zona_15_lb
@@ -1393,24 +1465,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_15_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_15_lb.Name = "msg_par1_zona_15_lb";
+            this.msg_par1_zona_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_15_lb.Click += this.Msg_par1_zona_15_lb_Click;
             // 
             // msg_par2_zona_15_lb
             // 
             this.msg_par2_zona_15_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_15_lb.Name = "msg_par2_zona_15_lb";
+            this.msg_par2_zona_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_15_lb.Click += this.Msg_par2_zona_15_lb_Click;
             // 
             // msg_par3_zona_15_lb
             // 
             this.msg_par3_zona_15_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_15_lb.Name = "msg_par3_zona_15_lb";
+            this.msg_par3_zona_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_15_lb.Click += this.Msg_par3_zona_15_lb_Click;
             // 
             // msg_par4_zona_15_lb
             // 
             this.msg_par4_zona_15_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_15_lb.Name = "msg_par4_zona_15_lb";
+            this.msg_par4_zona_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_15_lb.Click += this.Msg_par4_zona_15_lb_Click;
             // 
             // msg_nome_zona_16_lb
@@ -1423,24 +1499,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_16_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_16_lb.Name = "msg_par1_zona_16_lb";
+            this.msg_par1_zona_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_16_lb.Click += this.Msg_par1_zona_16_lb_Click;
             // 
             // msg_par2_zona_16_lb
             // 
             this.msg_par2_zona_16_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_16_lb.Name = "msg_par2_zona_16_lb";
+            this.msg_par2_zona_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_16_lb.Click += this.Msg_par2_zona_16_lb_Click;
             // 
             // msg_par3_zona_16_lb
             // 
             this.msg_par3_zona_16_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_16_lb.Name = "msg_par3_zona_16_lb";
+            this.msg_par3_zona_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_16_lb.Click += this.Msg_par3_zona_16_lb_Click;
             // 
             // msg_par4_zona_16_lb
             // 
             this.msg_par4_zona_16_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_16_lb.Name = "msg_par4_zona_16_lb";
+            this.msg_par4_zona_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_16_lb.Click += this.Msg_par4_zona_16_lb_Click;
             // 
             // tabPage9
@@ -1558,24 +1638,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_17_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_17_lb.Name = "msg_par1_zona_17_lb";
+            this.msg_par1_zona_17_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_17_lb.Click += this.Msg_par1_zona_17_lb_Click;
             // 
             // msg_par2_zona_17_lb
             // 
             this.msg_par2_zona_17_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_17_lb.Name = "msg_par2_zona_17_lb";
+            this.msg_par2_zona_17_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_17_lb.Click += this.Msg_par2_zona_17_lb_Click;
             // 
             // msg_par3_zona_17_lb
             // 
             this.msg_par3_zona_17_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_17_lb.Name = "msg_par3_zona_17_lb";
+            this.msg_par3_zona_17_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_17_lb.Click += this.Msg_par3_zona_17_lb_Click;
             // 
             // msg_par4_zona_17_lb
             // 
             this.msg_par4_zona_17_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_17_lb.Name = "msg_par4_zona_17_lb";
+            this.msg_par4_zona_17_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_17_lb.Click += this.Msg_par4_zona_17_lb_Click;
             // 
             // msg_nome_zona_18_lb
@@ -1588,24 +1672,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_18_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_18_lb.Name = "msg_par1_zona_18_lb";
+            this.msg_par1_zona_18_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_18_lb.Click += this.Msg_par1_zona_18_lb_Click;
             // 
             // msg_par2_zona_18_lb
             // 
             this.msg_par2_zona_18_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_18_lb.Name = "msg_par2_zona_18_lb";
+            this.msg_par2_zona_18_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_18_lb.Click += this.Msg_par2_zona_18_lb_Click;
             // 
             // msg_par3_zona_18_lb
             // 
             this.msg_par3_zona_18_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_18_lb.Name = "msg_par3_zona_18_lb";
+            this.msg_par3_zona_18_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_18_lb.Click += this.Msg_par3_zona_18_lb_Click;
             // 
             // msg_par4_zona_18_lb
             // 
             this.msg_par4_zona_18_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_18_lb.Name = "msg_par4_zona_18_lb";
+            this.msg_par4_zona_18_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_18_lb.Click += this.Msg_par4_zona_18_lb_Click;
             // 
             // msg_nome_zona_19_lb
@@ -1618,24 +1706,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_19_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_19_lb.Name = "msg_par1_zona_19_lb";
+            this.msg_par1_zona_19_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_19_lb.Click += this.Msg_par1_zona_19_lb_Click;
             // 
             // msg_par2_zona_19_lb
             // 
             this.msg_par2_zona_19_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_19_lb.Name = "msg_par2_zona_19_lb";
+            this.msg_par2_zona_19_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_19_lb.Click += this.Msg_par2_zona_19_lb_Click;
             // 
             // msg_par3_zona_19_lb
             // 
             this.msg_par3_zona_19_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_19_lb.Name = "msg_par3_zona_19_lb";
+            this.msg_par3_zona_19_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_19_lb.Click += this.Msg_par3_zona_19_lb_Click;
             // 
             // msg_par4_zona_19_lb
             // 
             this.msg_par4_zona_19_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_19_lb.Name = "msg_par4_zona_19_lb";
+            this.msg_par4_zona_19_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_19_lb.Click += this.Msg_par4_zona_19_lb_Click;
             // 
             // msg_nome_zona_20_lb
@@ -1648,24 +1740,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_20_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_20_lb.Name = "msg_par1_zona_20_lb";
+            this.msg_par1_zona_20_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_20_lb.Click += this.Msg_par1_zona_20_lb_Click;
             // 
             // msg_par2_zona_20_lb
             // 
             this.msg_par2_zona_20_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_20_lb.Name = "msg_par2_zona_20_lb";
+            this.msg_par2_zona_20_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_20_lb.Click += this.Msg_par2_zona_20_lb_Click;
             // 
             // msg_par3_zona_20_lb
             // 
             this.msg_par3_zona_20_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_20_lb.Name = "msg_par3_zona_20_lb";
+            this.msg_par3_zona_20_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_20_lb.Click += this.Msg_par3_zona_20_lb_Click;
             // 
             // msg_par4_zona_20_lb
             // 
             this.msg_par4_zona_20_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_20_lb.Name = "msg_par4_zona_20_lb";
+            this.msg_par4_zona_20_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_20_lb.Click += this.Msg_par4_zona_20_lb_Click;
             // 
             // msg_nome_zona_21_lb
@@ -1678,24 +1774,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_21_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_21_lb.Name = "msg_par1_zona_21_lb";
+            this.msg_par1_zona_21_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_21_lb.Click += this.Msg_par1_zona_21_lb_Click;
             // 
             // msg_par2_zona_21_lb
             // 
             this.msg_par2_zona_21_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_21_lb.Name = "msg_par2_zona_21_lb";
+            this.msg_par2_zona_21_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_21_lb.Click += this.Msg_par2_zona_21_lb_Click;
             // 
             // msg_par3_zona_21_lb
             // 
             this.msg_par3_zona_21_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_21_lb.Name = "msg_par3_zona_21_lb";
+            this.msg_par3_zona_21_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_21_lb.Click += this.Msg_par3_zona_21_lb_Click;
             // 
             // msg_par4_zona_21_lb
             // 
             this.msg_par4_zona_21_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_21_lb.Name = "msg_par4_zona_21_lb";
+            this.msg_par4_zona_21_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_21_lb.Click += this.Msg_par4_zona_21_lb_Click;
             // 
             // msg_nome_zona_22_lb
@@ -1708,24 +1808,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_22_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_22_lb.Name = "msg_par1_zona_22_lb";
+            this.msg_par1_zona_22_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_22_lb.Click += this.Msg_par1_zona_22_lb_Click;
             // 
             // msg_par2_zona_22_lb
             // 
             this.msg_par2_zona_22_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_22_lb.Name = "msg_par2_zona_22_lb";
+            this.msg_par2_zona_22_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_22_lb.Click += this.Msg_par2_zona_22_lb_Click;
             // 
             // msg_par3_zona_22_lb
             // 
             this.msg_par3_zona_22_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_22_lb.Name = "msg_par3_zona_22_lb";
+            this.msg_par3_zona_22_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_22_lb.Click += this.Msg_par3_zona_22_lb_Click;
             // 
             // msg_par4_zona_22_lb
             // 
             this.msg_par4_zona_22_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_22_lb.Name = "msg_par4_zona_22_lb";
+            this.msg_par4_zona_22_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_22_lb.Click += this.Msg_par4_zona_22_lb_Click;
             // 
             // msg_nome_zona_23_lb
@@ -1738,24 +1842,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_23_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_23_lb.Name = "msg_par1_zona_23_lb";
+            this.msg_par1_zona_23_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_23_lb.Click += this.Msg_par1_zona_23_lb_Click;
             // 
             // msg_par2_zona_23_lb
             // 
             this.msg_par2_zona_23_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_23_lb.Name = "msg_par2_zona_23_lb";
+            this.msg_par2_zona_23_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_23_lb.Click += this.Msg_par2_zona_23_lb_Click;
             // 
             // msg_par3_zona_23_lb
             // 
             this.msg_par3_zona_23_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_23_lb.Name = "msg_par3_zona_23_lb";
+            this.msg_par3_zona_23_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_23_lb.Click += this.Msg_par3_zona_23_lb_Click;
             // 
             // msg_par4_zona_23_lb
             // 
             this.msg_par4_zona_23_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_23_lb.Name = "msg_par4_zona_23_lb";
+            this.msg_par4_zona_23_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_23_lb.Click += this.Msg_par4_zona_23_lb_Click;
             // 
             // msg_nome_zona_24_lb
@@ -1768,24 +1876,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_24_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_24_lb.Name = "msg_par1_zona_24_lb";
+            this.msg_par1_zona_24_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_24_lb.Click += this.Msg_par1_zona_24_lb_Click;
             // 
             // msg_par2_zona_24_lb
             // 
             this.msg_par2_zona_24_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_24_lb.Name = "msg_par2_zona_24_lb";
+            this.msg_par2_zona_24_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_24_lb.Click += this.Msg_par2_zona_24_lb_Click;
             // 
             // msg_par3_zona_24_lb
             // 
             this.msg_par3_zona_24_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_24_lb.Name = "msg_par3_zona_24_lb";
+            this.msg_par3_zona_24_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_24_lb.Click += this.Msg_par3_zona_24_lb_Click;
             // 
             // msg_par4_zona_24_lb
             // 
             this.msg_par4_zona_24_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_24_lb.Name = "msg_par4_zona_24_lb";
+            this.msg_par4_zona_24_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_24_lb.Click += this.Msg_par4_zona_24_lb_Click;
             // 
             // tabPage10
@@ -1903,24 +2015,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_25_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_25_lb.Name = "msg_par1_zona_25_lb";
+            this.msg_par1_zona_25_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_25_lb.Click += this.Msg_par1_zona_25_lb_Click;
             // 
             // msg_par2_zona_25_lb
             // 
             this.msg_par2_zona_25_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_25_lb.Name = "msg_par2_zona_25_lb";
+            this.msg_par2_zona_25_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_25_lb.Click += this.Msg_par2_zona_25_lb_Click;
             // 
             // msg_par3_zona_25_lb
             // 
             this.msg_par3_zona_25_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_25_lb.Name = "msg_par3_zona_25_lb";
+            this.msg_par3_zona_25_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_25_lb.Click += this.Msg_par3_zona_25_lb_Click;
             // 
             // msg_par4_zona_25_lb
             // 
             this.msg_par4_zona_25_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_25_lb.Name = "msg_par4_zona_25_lb";
+            this.msg_par4_zona_25_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_25_lb.Click += this.Msg_par4_zona_25_lb_Click;
             // 
             // msg_nome_zona_26_lb
@@ -1933,24 +2049,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_26_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_26_lb.Name = "msg_par1_zona_26_lb";
+            this.msg_par1_zona_26_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_26_lb.Click += this.Msg_par1_zona_26_lb_Click;
             // 
             // msg_par2_zona_26_lb
             // 
             this.msg_par2_zona_26_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_26_lb.Name = "msg_par2_zona_26_lb";
+            this.msg_par2_zona_26_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_26_lb.Click += this.Msg_par2_zona_26_lb_Click;
             // 
             // msg_par3_zona_26_lb
             // 
             this.msg_par3_zona_26_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_26_lb.Name = "msg_par3_zona_26_lb";
+            this.msg_par3_zona_26_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_26_lb.Click += this.Msg_par3_zona_26_lb_Click;
             // 
             // msg_par4_zona_26_lb
             // 
             this.msg_par4_zona_26_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_26_lb.Name = "msg_par4_zona_26_lb";
+            this.msg_par4_zona_26_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_26_lb.Click += this.Msg_par4_zona_26_lb_Click;
             // 
             // msg_nome_zona_27_lb
@@ -1963,24 +2083,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_27_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_27_lb.Name = "msg_par1_zona_27_lb";
+            this.msg_par1_zona_27_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_27_lb.Click += this.Msg_par1_zona_27_lb_Click;
             // 
             // msg_par2_zona_27_lb
             // 
             this.msg_par2_zona_27_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_27_lb.Name = "msg_par2_zona_27_lb";
+            this.msg_par2_zona_27_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_27_lb.Click += this.Msg_par2_zona_27_lb_Click;
             // 
             // msg_par3_zona_27_lb
             // 
             this.msg_par3_zona_27_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_27_lb.Name = "msg_par3_zona_27_lb";
+            this.msg_par3_zona_27_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_27_lb.Click += this.Msg_par3_zona_27_lb_Click;
             // 
             // msg_par4_zona_27_lb
             // 
             this.msg_par4_zona_27_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_27_lb.Name = "msg_par4_zona_27_lb";
+            this.msg_par4_zona_27_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_27_lb.Click += this.Msg_par4_zona_27_lb_Click;
             // 
             // msg_nome_zona_28_lb
@@ -1993,24 +2117,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_28_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_28_lb.Name = "msg_par1_zona_28_lb";
+            this.msg_par1_zona_28_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_28_lb.Click += this.Msg_par1_zona_28_lb_Click;
             // 
             // msg_par2_zona_28_lb
             // 
             this.msg_par2_zona_28_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_28_lb.Name = "msg_par2_zona_28_lb";
+            this.msg_par2_zona_28_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_28_lb.Click += this.Msg_par2_zona_28_lb_Click;
             // 
             // msg_par3_zona_28_lb
             // 
             this.msg_par3_zona_28_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_28_lb.Name = "msg_par3_zona_28_lb";
+            this.msg_par3_zona_28_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_28_lb.Click += this.Msg_par3_zona_28_lb_Click;
             // 
             // msg_par4_zona_28_lb
             // 
             this.msg_par4_zona_28_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_28_lb.Name = "msg_par4_zona_28_lb";
+            this.msg_par4_zona_28_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_28_lb.Click += this.Msg_par4_zona_28_lb_Click;
             // 
             // msg_nome_zona_29_lb
@@ -2023,24 +2151,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_29_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_29_lb.Name = "msg_par1_zona_29_lb";
+            this.msg_par1_zona_29_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_29_lb.Click += this.Msg_par1_zona_29_lb_Click;
             // 
             // msg_par2_zona_29_lb
             // 
             this.msg_par2_zona_29_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_29_lb.Name = "msg_par2_zona_29_lb";
+            this.msg_par2_zona_29_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_29_lb.Click += this.Msg_par2_zona_29_lb_Click;
             // 
             // msg_par3_zona_29_lb
             // 
             this.msg_par3_zona_29_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_29_lb.Name = "msg_par3_zona_29_lb";
+            this.msg_par3_zona_29_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_29_lb.Click += this.Msg_par3_zona_29_lb_Click;
             // 
             // msg_par4_zona_29_lb
             // 
             this.msg_par4_zona_29_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_29_lb.Name = "msg_par4_zona_29_lb";
+            this.msg_par4_zona_29_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_29_lb.Click += this.Msg_par4_zona_29_lb_Click;
             // 
             // msg_nome_zona_30_lb
@@ -2053,24 +2185,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_30_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_30_lb.Name = "msg_par1_zona_30_lb";
+            this.msg_par1_zona_30_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_30_lb.Click += this.Msg_par1_zona_30_lb_Click;
             // 
             // msg_par2_zona_30_lb
             // 
             this.msg_par2_zona_30_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_30_lb.Name = "msg_par2_zona_30_lb";
+            this.msg_par2_zona_30_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_30_lb.Click += this.Msg_par2_zona_30_lb_Click;
             // 
             // msg_par3_zona_30_lb
             // 
             this.msg_par3_zona_30_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_30_lb.Name = "msg_par3_zona_30_lb";
+            this.msg_par3_zona_30_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_30_lb.Click += this.Msg_par3_zona_30_lb_Click;
             // 
             // msg_par4_zona_30_lb
             // 
             this.msg_par4_zona_30_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_30_lb.Name = "msg_par4_zona_30_lb";
+            this.msg_par4_zona_30_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_30_lb.Click += this.Msg_par4_zona_30_lb_Click;
             // 
             // msg_nome_zona_31_lb
@@ -2083,24 +2219,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_31_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_31_lb.Name = "msg_par1_zona_31_lb";
+            this.msg_par1_zona_31_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_31_lb.Click += this.Msg_par1_zona_31_lb_Click;
             // 
             // msg_par2_zona_31_lb
             // 
             this.msg_par2_zona_31_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_31_lb.Name = "msg_par2_zona_31_lb";
+            this.msg_par2_zona_31_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_31_lb.Click += this.Msg_par2_zona_31_lb_Click;
             // 
             // msg_par3_zona_31_lb
             // 
             this.msg_par3_zona_31_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_31_lb.Name = "msg_par3_zona_31_lb";
+            this.msg_par3_zona_31_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_31_lb.Click += this.Msg_par3_zona_31_lb_Click;
             // 
             // msg_par4_zona_31_lb
             // 
             this.msg_par4_zona_31_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_31_lb.Name = "msg_par4_zona_31_lb";
+            this.msg_par4_zona_31_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_31_lb.Click += this.Msg_par4_zona_31_lb_Click;
             // 
             // msg_nome_zona_32_lb
@@ -2113,24 +2253,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_32_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_32_lb.Name = "msg_par1_zona_32_lb";
+            this.msg_par1_zona_32_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_32_lb.Click += this.Msg_par1_zona_32_lb_Click;
             // 
             // msg_par2_zona_32_lb
             // 
             this.msg_par2_zona_32_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_32_lb.Name = "msg_par2_zona_32_lb";
+            this.msg_par2_zona_32_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_32_lb.Click += this.Msg_par2_zona_32_lb_Click;
             // 
             // msg_par3_zona_32_lb
             // 
             this.msg_par3_zona_32_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_32_lb.Name = "msg_par3_zona_32_lb";
+            this.msg_par3_zona_32_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_32_lb.Click += this.Msg_par3_zona_32_lb_Click;
             // 
             // msg_par4_zona_32_lb
             // 
             this.msg_par4_zona_32_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_32_lb.Name = "msg_par4_zona_32_lb";
+            this.msg_par4_zona_32_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_32_lb.Click += this.Msg_par4_zona_32_lb_Click;
             // 
             // tabPage11
@@ -2248,24 +2392,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_33_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_33_lb.Name = "msg_par1_zona_33_lb";
+            this.msg_par1_zona_33_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_33_lb.Click += this.Msg_par1_zona_33_lb_Click;
             // 
             // msg_par2_zona_33_lb
             // 
             this.msg_par2_zona_33_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_33_lb.Name = "msg_par2_zona_33_lb";
+            this.msg_par2_zona_33_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_33_lb.Click += this.Msg_par2_zona_33_lb_Click;
             // 
             // msg_par3_zona_33_lb
             // 
             this.msg_par3_zona_33_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_33_lb.Name = "msg_par3_zona_33_lb";
+            this.msg_par3_zona_33_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_33_lb.Click += this.Msg_par3_zona_33_lb_Click;
             // 
             // msg_par4_zona_33_lb
             // 
             this.msg_par4_zona_33_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_33_lb.Name = "msg_par4_zona_33_lb";
+            this.msg_par4_zona_33_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_33_lb.Click += this.Msg_par4_zona_33_lb_Click;
             // 
             // msg_nome_zona_34_lb
@@ -2278,24 +2426,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_34_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_34_lb.Name = "msg_par1_zona_34_lb";
+            this.msg_par1_zona_34_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_34_lb.Click += this.Msg_par1_zona_34_lb_Click;
             // 
             // msg_par2_zona_34_lb
             // 
             this.msg_par2_zona_34_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_34_lb.Name = "msg_par2_zona_34_lb";
+            this.msg_par2_zona_34_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_34_lb.Click += this.Msg_par2_zona_34_lb_Click;
             // 
             // msg_par3_zona_34_lb
             // 
             this.msg_par3_zona_34_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_34_lb.Name = "msg_par3_zona_34_lb";
+            this.msg_par3_zona_34_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_34_lb.Click += this.Msg_par3_zona_34_lb_Click;
             // 
             // msg_par4_zona_34_lb
             // 
             this.msg_par4_zona_34_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_34_lb.Name = "msg_par4_zona_34_lb";
+            this.msg_par4_zona_34_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_34_lb.Click += this.Msg_par4_zona_34_lb_Click;
             // 
             // msg_nome_zona_35_lb
@@ -2308,24 +2460,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_35_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_35_lb.Name = "msg_par1_zona_35_lb";
+            this.msg_par1_zona_35_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_35_lb.Click += this.Msg_par1_zona_35_lb_Click;
             // 
             // msg_par2_zona_35_lb
             // 
             this.msg_par2_zona_35_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_35_lb.Name = "msg_par2_zona_35_lb";
+            this.msg_par2_zona_35_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_35_lb.Click += this.Msg_par2_zona_35_lb_Click;
             // 
             // msg_par3_zona_35_lb
             // 
             this.msg_par3_zona_35_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_35_lb.Name = "msg_par3_zona_35_lb";
+            this.msg_par3_zona_35_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_35_lb.Click += this.Msg_par3_zona_35_lb_Click;
             // 
             // msg_par4_zona_35_lb
             // 
             this.msg_par4_zona_35_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_35_lb.Name = "msg_par4_zona_35_lb";
+            this.msg_par4_zona_35_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_35_lb.Click += this.Msg_par4_zona_35_lb_Click;
             // 
             // msg_nome_zona_36_lb
@@ -2338,24 +2494,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_36_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_36_lb.Name = "msg_par1_zona_36_lb";
+            this.msg_par1_zona_36_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_36_lb.Click += this.Msg_par1_zona_36_lb_Click;
             // 
             // msg_par2_zona_36_lb
             // 
             this.msg_par2_zona_36_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_36_lb.Name = "msg_par2_zona_36_lb";
+            this.msg_par2_zona_36_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_36_lb.Click += this.Msg_par2_zona_36_lb_Click;
             // 
             // msg_par3_zona_36_lb
             // 
             this.msg_par3_zona_36_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_36_lb.Name = "msg_par3_zona_36_lb";
+            this.msg_par3_zona_36_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_36_lb.Click += this.Msg_par3_zona_36_lb_Click;
             // 
             // msg_par4_zona_36_lb
             // 
             this.msg_par4_zona_36_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_36_lb.Name = "msg_par4_zona_36_lb";
+            this.msg_par4_zona_36_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_36_lb.Click += this.Msg_par4_zona_36_lb_Click;
             // 
             // msg_nome_zona_37_lb
@@ -2368,24 +2528,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_37_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_37_lb.Name = "msg_par1_zona_37_lb";
+            this.msg_par1_zona_37_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_37_lb.Click += this.Msg_par1_zona_37_lb_Click;
             // 
             // msg_par2_zona_37_lb
             // 
             this.msg_par2_zona_37_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_37_lb.Name = "msg_par2_zona_37_lb";
+            this.msg_par2_zona_37_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_37_lb.Click += this.Msg_par2_zona_37_lb_Click;
             // 
             // msg_par3_zona_37_lb
             // 
             this.msg_par3_zona_37_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_37_lb.Name = "msg_par3_zona_37_lb";
+            this.msg_par3_zona_37_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_37_lb.Click += this.Msg_par3_zona_37_lb_Click;
             // 
             // msg_par4_zona_37_lb
             // 
             this.msg_par4_zona_37_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_37_lb.Name = "msg_par4_zona_37_lb";
+            this.msg_par4_zona_37_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_37_lb.Click += this.Msg_par4_zona_37_lb_Click;
             // 
             // msg_nome_zona_38_lb
@@ -2398,24 +2562,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_38_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_38_lb.Name = "msg_par1_zona_38_lb";
+            this.msg_par1_zona_38_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_38_lb.Click += this.Msg_par1_zona_38_lb_Click;
             // 
             // msg_par2_zona_38_lb
             // 
             this.msg_par2_zona_38_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_38_lb.Name = "msg_par2_zona_38_lb";
+            this.msg_par2_zona_38_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_38_lb.Click += this.Msg_par2_zona_38_lb_Click;
             // 
             // msg_par3_zona_38_lb
             // 
             this.msg_par3_zona_38_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_38_lb.Name = "msg_par3_zona_38_lb";
+            this.msg_par3_zona_38_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_38_lb.Click += this.Msg_par3_zona_38_lb_Click;
             // 
             // msg_par4_zona_38_lb
             // 
             this.msg_par4_zona_38_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_38_lb.Name = "msg_par4_zona_38_lb";
+            this.msg_par4_zona_38_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_38_lb.Click += this.Msg_par4_zona_38_lb_Click;
             // 
             // msg_nome_zona_39_lb
@@ -2428,24 +2596,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_39_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_39_lb.Name = "msg_par1_zona_39_lb";
+            this.msg_par1_zona_39_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_39_lb.Click += this.Msg_par1_zona_39_lb_Click;
             // 
             // msg_par2_zona_39_lb
             // 
             this.msg_par2_zona_39_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_39_lb.Name = "msg_par2_zona_39_lb";
+            this.msg_par2_zona_39_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_39_lb.Click += this.Msg_par2_zona_39_lb_Click;
             // 
             // msg_par3_zona_39_lb
             // 
             this.msg_par3_zona_39_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_39_lb.Name = "msg_par3_zona_39_lb";
+            this.msg_par3_zona_39_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_39_lb.Click += this.Msg_par3_zona_39_lb_Click;
             // 
             // msg_par4_zona_39_lb
             // 
             this.msg_par4_zona_39_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_39_lb.Name = "msg_par4_zona_39_lb";
+            this.msg_par4_zona_39_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_39_lb.Click += this.Msg_par4_zona_39_lb_Click;
             // 
             // msg_nome_zona_40_lb
@@ -2458,24 +2630,28 @@ namespace programmazione
             // 
             this.msg_par1_zona_40_lb.Dock = DockStyle.Fill;
             this.msg_par1_zona_40_lb.Name = "msg_par1_zona_40_lb";
+            this.msg_par1_zona_40_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_zona_40_lb.Click += this.Msg_par1_zona_40_lb_Click;
             // 
             // msg_par2_zona_40_lb
             // 
             this.msg_par2_zona_40_lb.Dock = DockStyle.Fill;
             this.msg_par2_zona_40_lb.Name = "msg_par2_zona_40_lb";
+            this.msg_par2_zona_40_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_zona_40_lb.Click += this.Msg_par2_zona_40_lb_Click;
             // 
             // msg_par3_zona_40_lb
             // 
             this.msg_par3_zona_40_lb.Dock = DockStyle.Fill;
             this.msg_par3_zona_40_lb.Name = "msg_par3_zona_40_lb";
+            this.msg_par3_zona_40_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_zona_40_lb.Click += this.Msg_par3_zona_40_lb_Click;
             // 
             // msg_par4_zona_40_lb
             // 
             this.msg_par4_zona_40_lb.Dock = DockStyle.Fill;
             this.msg_par4_zona_40_lb.Name = "msg_par4_zona_40_lb";
+            this.msg_par4_zona_40_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_zona_40_lb.Click += this.Msg_par4_zona_40_lb_Click;
             // 
             // tabPage12
@@ -2593,24 +2769,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_01_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_01_lb.Name = "msg_par1_usc_01_lb";
+            this.msg_par1_usc_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_01_lb.Click += this.Msg_par1_usc_01_lb_Click;
             // 
             // msg_par2_usc_01_lb
             // 
             this.msg_par2_usc_01_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_01_lb.Name = "msg_par2_usc_01_lb";
+            this.msg_par2_usc_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_01_lb.Click += this.Msg_par2_usc_01_lb_Click;
             // 
             // msg_par3_usc_01_lb
             // 
             this.msg_par3_usc_01_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_01_lb.Name = "msg_par3_usc_01_lb";
+            this.msg_par3_usc_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_01_lb.Click += this.Msg_par3_usc_01_lb_Click;
             // 
             // msg_par4_usc_01_lb
             // 
             this.msg_par4_usc_01_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_01_lb.Name = "msg_par4_usc_01_lb";
+            this.msg_par4_usc_01_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_01_lb.Click += this.Msg_par4_usc_01_lb_Click;
             // 
             // msg_nome_usc_02_lb
@@ -2623,24 +2803,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_02_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_02_lb.Name = "msg_par1_usc_02_lb";
+            this.msg_par1_usc_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_02_lb.Click += this.Msg_par1_usc_02_lb_Click;
             // 
             // msg_par2_usc_02_lb
             // 
             this.msg_par2_usc_02_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_02_lb.Name = "msg_par2_usc_02_lb";
+            this.msg_par2_usc_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_02_lb.Click += this.Msg_par2_usc_02_lb_Click;
             // 
             // msg_par3_usc_02_lb
             // 
             this.msg_par3_usc_02_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_02_lb.Name = "msg_par3_usc_02_lb";
+            this.msg_par3_usc_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_02_lb.Click += this.Msg_par3_usc_02_lb_Click;
             // 
             // msg_par4_usc_02_lb
             // 
             this.msg_par4_usc_02_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_02_lb.Name = "msg_par4_usc_02_lb";
+            this.msg_par4_usc_02_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_02_lb.Click += this.Msg_par4_usc_02_lb_Click;
             // 
             // msg_nome_usc_03_lb
@@ -2653,24 +2837,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_03_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_03_lb.Name = "msg_par1_usc_03_lb";
+            this.msg_par1_usc_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_03_lb.Click += this.Msg_par1_usc_03_lb_Click;
             // 
             // msg_par2_usc_03_lb
             // 
             this.msg_par2_usc_03_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_03_lb.Name = "msg_par2_usc_03_lb";
+            this.msg_par2_usc_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_03_lb.Click += this.Msg_par2_usc_03_lb_Click;
             // 
             // msg_par3_usc_03_lb
             // 
             this.msg_par3_usc_03_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_03_lb.Name = "msg_par3_usc_03_lb";
+            this.msg_par3_usc_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_03_lb.Click += this.Msg_par3_usc_03_lb_Click;
             // 
             // msg_par4_usc_03_lb
             // 
             this.msg_par4_usc_03_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_03_lb.Name = "msg_par4_usc_03_lb";
+            this.msg_par4_usc_03_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_03_lb.Click += this.Msg_par4_usc_03_lb_Click;
             // 
             // msg_nome_usc_04_lb
@@ -2683,24 +2871,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_04_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_04_lb.Name = "msg_par1_usc_04_lb";
+            this.msg_par1_usc_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_04_lb.Click += this.Msg_par1_usc_04_lb_Click;
             // 
             // msg_par2_usc_04_lb
             // 
             this.msg_par2_usc_04_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_04_lb.Name = "msg_par2_usc_04_lb";
+            this.msg_par2_usc_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_04_lb.Click += this.Msg_par2_usc_04_lb_Click;
             // 
             // msg_par3_usc_04_lb
             // 
             this.msg_par3_usc_04_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_04_lb.Name = "msg_par3_usc_04_lb";
+            this.msg_par3_usc_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_04_lb.Click += this.Msg_par3_usc_04_lb_Click;
             // 
             // msg_par4_usc_04_lb
             // 
             this.msg_par4_usc_04_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_04_lb.Name = "msg_par4_usc_04_lb";
+            this.msg_par4_usc_04_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_04_lb.Click += this.Msg_par4_usc_04_lb_Click;
             // 
             // msg_nome_usc_05_lb
@@ -2713,24 +2905,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_05_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_05_lb.Name = "msg_par1_usc_05_lb";
+            this.msg_par1_usc_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_05_lb.Click += this.Msg_par1_usc_05_lb_Click;
             // 
             // msg_par2_usc_05_lb
             // 
             this.msg_par2_usc_05_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_05_lb.Name = "msg_par2_usc_05_lb";
+            this.msg_par2_usc_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_05_lb.Click += this.Msg_par2_usc_05_lb_Click;
             // 
             // msg_par3_usc_05_lb
             // 
             this.msg_par3_usc_05_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_05_lb.Name = "msg_par3_usc_05_lb";
+            this.msg_par3_usc_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_05_lb.Click += this.Msg_par3_usc_05_lb_Click;
             // 
             // msg_par4_usc_05_lb
             // 
             this.msg_par4_usc_05_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_05_lb.Name = "msg_par4_usc_05_lb";
+            this.msg_par4_usc_05_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_05_lb.Click += this.Msg_par4_usc_05_lb_Click;
             // 
             // msg_nome_usc_06_lb
@@ -2743,24 +2939,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_06_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_06_lb.Name = "msg_par1_usc_06_lb";
+            this.msg_par1_usc_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_06_lb.Click += this.Msg_par1_usc_06_lb_Click;
             // 
             // msg_par2_usc_06_lb
             // 
             this.msg_par2_usc_06_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_06_lb.Name = "msg_par2_usc_06_lb";
+            this.msg_par2_usc_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_06_lb.Click += this.Msg_par2_usc_06_lb_Click;
             // 
             // msg_par3_usc_06_lb
             // 
             this.msg_par3_usc_06_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_06_lb.Name = "msg_par3_usc_06_lb";
+            this.msg_par3_usc_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_06_lb.Click += this.Msg_par3_usc_06_lb_Click;
             // 
             // msg_par4_usc_06_lb
             // 
             this.msg_par4_usc_06_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_06_lb.Name = "msg_par4_usc_06_lb";
+            this.msg_par4_usc_06_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_06_lb.Click += this.Msg_par4_usc_06_lb_Click;
             // 
             // msg_nome_usc_07_lb
@@ -2773,24 +2973,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_07_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_07_lb.Name = "msg_par1_usc_07_lb";
+            this.msg_par1_usc_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_07_lb.Click += this.Msg_par1_usc_07_lb_Click;
             // 
             // msg_par2_usc_07_lb
             // 
             this.msg_par2_usc_07_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_07_lb.Name = "msg_par2_usc_07_lb";
+            this.msg_par2_usc_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_07_lb.Click += this.Msg_par2_usc_07_lb_Click;
             // 
             // msg_par3_usc_07_lb
             // 
             this.msg_par3_usc_07_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_07_lb.Name = "msg_par3_usc_07_lb";
+            this.msg_par3_usc_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_07_lb.Click += this.Msg_par3_usc_07_lb_Click;
             // 
             // msg_par4_usc_07_lb
             // 
             this.msg_par4_usc_07_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_07_lb.Name = "msg_par4_usc_07_lb";
+            this.msg_par4_usc_07_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_07_lb.Click += this.Msg_par4_usc_07_lb_Click;
             // 
             // msg_nome_usc_08_lb
@@ -2803,24 +3007,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_08_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_08_lb.Name = "msg_par1_usc_08_lb";
+            this.msg_par1_usc_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_08_lb.Click += this.Msg_par1_usc_08_lb_Click;
             // 
             // msg_par2_usc_08_lb
             // 
             this.msg_par2_usc_08_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_08_lb.Name = "msg_par2_usc_08_lb";
+            this.msg_par2_usc_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_08_lb.Click += this.Msg_par2_usc_08_lb_Click;
             // 
             // msg_par3_usc_08_lb
             // 
             this.msg_par3_usc_08_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_08_lb.Name = "msg_par3_usc_08_lb";
+            this.msg_par3_usc_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_08_lb.Click += this.Msg_par3_usc_08_lb_Click;
             // 
             // msg_par4_usc_08_lb
             // 
             this.msg_par4_usc_08_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_08_lb.Name = "msg_par4_usc_08_lb";
+            this.msg_par4_usc_08_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_08_lb.Click += this.Msg_par4_usc_08_lb_Click;
             // 
             // tabPage13
@@ -2938,24 +3146,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_09_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_09_lb.Name = "msg_par1_usc_09_lb";
+            this.msg_par1_usc_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_09_lb.Click += this.Msg_par1_usc_09_lb_Click;
             // 
             // msg_par2_usc_09_lb
             // 
             this.msg_par2_usc_09_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_09_lb.Name = "msg_par2_usc_09_lb";
+            this.msg_par2_usc_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_09_lb.Click += this.Msg_par2_usc_09_lb_Click;
             // 
             // msg_par3_usc_09_lb
             // 
             this.msg_par3_usc_09_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_09_lb.Name = "msg_par3_usc_09_lb";
+            this.msg_par3_usc_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_09_lb.Click += this.Msg_par3_usc_09_lb_Click;
             // 
             // msg_par4_usc_09_lb
             // 
             this.msg_par4_usc_09_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_09_lb.Name = "msg_par4_usc_09_lb";
+            this.msg_par4_usc_09_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_09_lb.Click += this.Msg_par4_usc_09_lb_Click;
             // 
             // msg_nome_usc_10_lb
@@ -2968,24 +3180,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_10_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_10_lb.Name = "msg_par1_usc_10_lb";
+            this.msg_par1_usc_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_10_lb.Click += this.Msg_par1_usc_10_lb_Click;
             // 
             // msg_par2_usc_10_lb
             // 
             this.msg_par2_usc_10_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_10_lb.Name = "msg_par2_usc_10_lb";
+            this.msg_par2_usc_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_10_lb.Click += this.Msg_par2_usc_10_lb_Click;
             // 
             // msg_par3_usc_10_lb
             // 
             this.msg_par3_usc_10_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_10_lb.Name = "msg_par3_usc_10_lb";
+            this.msg_par3_usc_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_10_lb.Click += this.Msg_par3_usc_10_lb_Click;
             // 
             // msg_par4_usc_10_lb
             // 
             this.msg_par4_usc_10_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_10_lb.Name = "msg_par4_usc_10_lb";
+            this.msg_par4_usc_10_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_10_lb.Click += this.Msg_par4_usc_10_lb_Click;
             // 
             // msg_nome_usc_11_lb
@@ -2998,24 +3214,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_11_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_11_lb.Name = "msg_par1_usc_11_lb";
+            this.msg_par1_usc_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_11_lb.Click += this.Msg_par1_usc_11_lb_Click;
             // 
             // msg_par2_usc_11_lb
             // 
             this.msg_par2_usc_11_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_11_lb.Name = "msg_par2_usc_11_lb";
+            this.msg_par2_usc_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_11_lb.Click += this.Msg_par2_usc_11_lb_Click;
             // 
             // msg_par3_usc_11_lb
             // 
             this.msg_par3_usc_11_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_11_lb.Name = "msg_par3_usc_11_lb";
+            this.msg_par3_usc_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_11_lb.Click += this.Msg_par3_usc_11_lb_Click;
             // 
             // msg_par4_usc_11_lb
             // 
             this.msg_par4_usc_11_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_11_lb.Name = "msg_par4_usc_11_lb";
+            this.msg_par4_usc_11_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_11_lb.Click += this.Msg_par4_usc_11_lb_Click;
             // 
             // msg_nome_usc_12_lb
@@ -3028,24 +3248,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_12_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_12_lb.Name = "msg_par1_usc_12_lb";
+            this.msg_par1_usc_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_12_lb.Click += this.Msg_par1_usc_12_lb_Click;
             // 
             // msg_par2_usc_12_lb
             // 
             this.msg_par2_usc_12_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_12_lb.Name = "msg_par2_usc_12_lb";
+            this.msg_par2_usc_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_12_lb.Click += this.Msg_par2_usc_12_lb_Click;
             // 
             // msg_par3_usc_12_lb
             // 
             this.msg_par3_usc_12_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_12_lb.Name = "msg_par3_usc_12_lb";
+            this.msg_par3_usc_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_12_lb.Click += this.Msg_par3_usc_12_lb_Click;
             // 
             // msg_par4_usc_12_lb
             // 
             this.msg_par4_usc_12_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_12_lb.Name = "msg_par4_usc_12_lb";
+            this.msg_par4_usc_12_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_12_lb.Click += this.Msg_par4_usc_12_lb_Click;
             // 
             // msg_nome_usc_13_lb
@@ -3058,24 +3282,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_13_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_13_lb.Name = "msg_par1_usc_13_lb";
+            this.msg_par1_usc_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_13_lb.Click += this.Msg_par1_usc_13_lb_Click;
             // 
             // msg_par2_usc_13_lb
             // 
             this.msg_par2_usc_13_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_13_lb.Name = "msg_par2_usc_13_lb";
+            this.msg_par2_usc_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_13_lb.Click += this.Msg_par2_usc_13_lb_Click;
             // 
             // msg_par3_usc_13_lb
             // 
             this.msg_par3_usc_13_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_13_lb.Name = "msg_par3_usc_13_lb";
+            this.msg_par3_usc_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_13_lb.Click += this.Msg_par3_usc_13_lb_Click;
             // 
             // msg_par4_usc_13_lb
             // 
             this.msg_par4_usc_13_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_13_lb.Name = "msg_par4_usc_13_lb";
+            this.msg_par4_usc_13_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_13_lb.Click += this.Msg_par4_usc_13_lb_Click;
             // 
             // msg_nome_usc_14_lb
@@ -3088,24 +3316,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_14_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_14_lb.Name = "msg_par1_usc_14_lb";
+            this.msg_par1_usc_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_14_lb.Click += this.Msg_par1_usc_14_lb_Click;
             // 
             // msg_par2_usc_14_lb
             // 
             this.msg_par2_usc_14_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_14_lb.Name = "msg_par2_usc_14_lb";
+            this.msg_par2_usc_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_14_lb.Click += this.Msg_par2_usc_14_lb_Click;
             // 
             // msg_par3_usc_14_lb
             // 
             this.msg_par3_usc_14_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_14_lb.Name = "msg_par3_usc_14_lb";
+            this.msg_par3_usc_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_14_lb.Click += this.Msg_par3_usc_14_lb_Click;
             // 
             // msg_par4_usc_14_lb
             // 
             this.msg_par4_usc_14_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_14_lb.Name = "msg_par4_usc_14_lb";
+            this.msg_par4_usc_14_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_14_lb.Click += this.Msg_par4_usc_14_lb_Click;
             // 
             // msg_nome_usc_15_lb
@@ -3118,24 +3350,28 @@ namespace programmazione
             // 
             this.msg_par1_usc_15_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_15_lb.Name = "msg_par1_usc_15_lb";
+            this.msg_par1_usc_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_15_lb.Click += this.Msg_par1_usc_15_lb_Click;
             // 
             // msg_par2_usc_15_lb
             // 
             this.msg_par2_usc_15_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_15_lb.Name = "msg_par2_usc_15_lb";
+            this.msg_par2_usc_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_15_lb.Click += this.Msg_par2_usc_15_lb_Click;
             // 
             // msg_par3_usc_15_lb
             // 
             this.msg_par3_usc_15_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_15_lb.Name = "msg_par3_usc_15_lb";
+            this.msg_par3_usc_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_15_lb.Click += this.Msg_par3_usc_15_lb_Click;
             // 
             // msg_par4_usc_15_lb
             // 
             this.msg_par4_usc_15_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_15_lb.Name = "msg_par4_usc_15_lb";
+            this.msg_par4_usc_15_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_15_lb.Click += this.Msg_par4_usc_15_lb_Click;
             // 
             // msg_nome_usc_16_lb
@@ -3148,30 +3384,35 @@ namespace programmazione
             // 
             this.msg_par1_usc_16_lb.Dock = DockStyle.Fill;
             this.msg_par1_usc_16_lb.Name = "msg_par1_usc_16_lb";
+            this.msg_par1_usc_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par1_usc_16_lb.Click += this.Msg_par1_usc_16_lb_Click;
             // 
             // msg_par2_usc_16_lb
             // 
             this.msg_par2_usc_16_lb.Dock = DockStyle.Fill;
             this.msg_par2_usc_16_lb.Name = "msg_par2_usc_16_lb";
+            this.msg_par2_usc_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par2_usc_16_lb.Click += this.Msg_par2_usc_16_lb_Click;
             // 
             // msg_par3_usc_16_lb
             // 
             this.msg_par3_usc_16_lb.Dock = DockStyle.Fill;
             this.msg_par3_usc_16_lb.Name = "msg_par3_usc_16_lb";
+            this.msg_par3_usc_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par3_usc_16_lb.Click += this.Msg_par3_usc_16_lb_Click;
             // 
             // msg_par4_usc_16_lb
             // 
             this.msg_par4_usc_16_lb.Dock = DockStyle.Fill;
             this.msg_par4_usc_16_lb.Name = "msg_par4_usc_16_lb";
+            this.msg_par4_usc_16_lb.TextAlign = ContentAlignment.MiddleLeft;
             this.msg_par4_usc_16_lb.Click += this.Msg_par4_usc_16_lb_Click;
             // 
             // msg_voc_co
             // 
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.msg_pers_lb);
+            this.Font = new Font("Microsoft Sans Serif", 9.75F);
             this.Name = "msg_voc_co";
             this.Size = new Size(1100, 600);
             this.tableLayoutPanel50.ResumeLayout(false);
