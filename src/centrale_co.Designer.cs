@@ -41,6 +41,7 @@ namespace programmazione
             // 
             // area_a_zone_ls
             // 
+            this.area_a_zone_ls.HorizontalScrollbar = true;
             this.area_a_zone_ls.IntegralHeight = false;
             this.area_a_zone_ls.Location = new Point(10, 75);
             this.area_a_zone_ls.Name = "area_a_zone_ls";
@@ -57,6 +58,7 @@ namespace programmazione
             // 
             // area_b_zone_ls
             // 
+            this.area_b_zone_ls.HorizontalScrollbar = true;
             this.area_b_zone_ls.IntegralHeight = false;
             this.area_b_zone_ls.Location = new Point(280, 75);
             this.area_b_zone_ls.Name = "area_b_zone_ls";
@@ -73,6 +75,7 @@ namespace programmazione
             // 
             // area_c_zone_ls
             // 
+            this.area_c_zone_ls.HorizontalScrollbar = true;
             this.area_c_zone_ls.IntegralHeight = false;
             this.area_c_zone_ls.Location = new Point(550, 75);
             this.area_c_zone_ls.Name = "area_c_zone_ls";
@@ -89,6 +92,7 @@ namespace programmazione
             // 
             // area_d_zone_ls
             // 
+            this.area_d_zone_ls.HorizontalScrollbar = true;
             this.area_d_zone_ls.IntegralHeight = false;
             this.area_d_zone_ls.Location = new Point(820, 75);
             this.area_d_zone_ls.Name = "area_d_zone_ls";

@@ -18,7 +18,7 @@ namespace programmazione
 
         /// <summary>
         /// Riempie le quattro liste: per ogni area, le zone con la casella di quell'area spuntata,
-        /// come "NN - nome zona", con "(non abilitata)" se la zona non è abilitata.
+        /// come "NN - nome zona", con "(disab.)" se la zona non è abilitata.
         /// </summary>
         public void LIST_ZONE_AREE()
         {
@@ -35,7 +35,7 @@ namespace programmazione
                 {
                     if (!zona_xx_area_ck[a][z].Checked) continue;
                     string voce = (z + 1).ToString("00") + " - " + zone_co.zona_xx_nome_tb[z].Text;
-                    if (!zone_co.zona_xx_abi_ck[z].Checked) voce += " (non abilitata)";
+                    if (!zone_co.zona_xx_abi_ck[z].Checked) voce += " (disab.)";
                     area_xx_zone_ls[a].Items.Add(voce);
                 }
                 area_xx_zone_ls[a].EndUpdate();

@@ -303,7 +303,7 @@ namespace programmazione
             this.lett_num_lb.Location = new Point(10, 96);
             this.lett_num_lb.Name = "lett_num_lb";
             this.lett_num_lb.Size = new Size(80, 24);
-            this.lett_num_lb.Text = "CFG_LETT";
+            this.lett_num_lb.Text = "N.";
             // 
             // lett_bit_0_lb
             // 

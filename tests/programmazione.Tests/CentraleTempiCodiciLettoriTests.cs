@@ -93,7 +93,7 @@ namespace programmazione.Tests
             var listaC = App.Get<ListBox>(a, "area_c_zone_ls").Items.Cast<string>().ToList();
             Assert.Contains("10 - Magazzino", listaA);
             Assert.Contains("10 - Magazzino", listaC);
-            Assert.Contains("01 - Zona 01 (non abilitata)", listaA);
+            Assert.Contains("01 - Zona 01 (disab.)", listaA);
             Assert.DoesNotContain(listaC, v => v.StartsWith("01 "));
             Assert.DoesNotContain(App.Get<ListBox>(a, "area_b_zone_ls").Items.Cast<string>(), v => v.StartsWith("10 "));
             Assert.Equal("Area A", App.Get<Label>(a, "nome_area_a_lb").Text);
@@ -102,7 +102,7 @@ namespace programmazione.Tests
             zone_co.zona_xx_area_d_ck[3].Checked = true;
             zone_co.area_xx_nome_tb[3].Text = "Garage";
             App.Call(App.Form, "centrale_btn_Click", null, System.EventArgs.Empty);
-            Assert.Contains("04 - Zona 04 (non abilitata)", App.Get<ListBox>(a, "area_d_zone_ls").Items.Cast<string>());
+            Assert.Contains("04 - Zona 04 (disab.)", App.Get<ListBox>(a, "area_d_zone_ls").Items.Cast<string>());
             Assert.Equal("Garage", App.Get<Label>(a, "nome_area_d_lb").Text);
             Uguale(atteso);
         }
