@@ -121,7 +121,6 @@ namespace programmazione.Tests
                 new byte[] { 0x00, 0x00, 0xFF },
             };
             for (int k = 0; k < testi.Length; k++) codici_co.cod_xx_codice_tb[k].Text = testi[k];
-            codici_co.cod_xx_codice_tb[5].Text = "";
             App.Form.GEN_PROG();
             for (int k = 0; k < testi.Length; k++) Assert.Equal(attesi[k], Riga(6, k * 8, 3));
             // the bytes after the three code bytes are not part of the code
