@@ -59,7 +59,7 @@ namespace programmazione
             // 
             // gest_sim_numero_tb
             // 
-            this.gest_sim_numero_tb.Location = new System.Drawing.Point(560, 90);
+            this.gest_sim_numero_tb.Location = new System.Drawing.Point(480, 90);
             this.gest_sim_numero_tb.MaxLength = 16;
             this.gest_sim_numero_tb.Name = "gest_sim_numero_tb";
             this.gest_sim_numero_tb.Size = new System.Drawing.Size(200, 26);
@@ -78,7 +78,7 @@ namespace programmazione
             // gest_sim_prog_b0_ck
             // 
             this.gest_sim_prog_b0_ck.AutoSize = true;
-            this.gest_sim_prog_b0_ck.Location = new System.Drawing.Point(560, 132);
+            this.gest_sim_prog_b0_ck.Location = new System.Drawing.Point(480, 132);
             this.gest_sim_prog_b0_ck.Name = "gest_sim_prog_b0_ck";
             this.gest_sim_prog_b0_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b0_ck.TabIndex = 4;
@@ -88,7 +88,7 @@ namespace programmazione
             // gest_sim_prog_b1_ck
             // 
             this.gest_sim_prog_b1_ck.AutoSize = true;
-            this.gest_sim_prog_b1_ck.Location = new System.Drawing.Point(635, 132);
+            this.gest_sim_prog_b1_ck.Location = new System.Drawing.Point(550, 132);
             this.gest_sim_prog_b1_ck.Name = "gest_sim_prog_b1_ck";
             this.gest_sim_prog_b1_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b1_ck.TabIndex = 5;
@@ -98,7 +98,7 @@ namespace programmazione
             // gest_sim_prog_b2_ck
             // 
             this.gest_sim_prog_b2_ck.AutoSize = true;
-            this.gest_sim_prog_b2_ck.Location = new System.Drawing.Point(710, 132);
+            this.gest_sim_prog_b2_ck.Location = new System.Drawing.Point(620, 132);
             this.gest_sim_prog_b2_ck.Name = "gest_sim_prog_b2_ck";
             this.gest_sim_prog_b2_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b2_ck.TabIndex = 6;
@@ -108,7 +108,7 @@ namespace programmazione
             // gest_sim_prog_b3_ck
             // 
             this.gest_sim_prog_b3_ck.AutoSize = true;
-            this.gest_sim_prog_b3_ck.Location = new System.Drawing.Point(785, 132);
+            this.gest_sim_prog_b3_ck.Location = new System.Drawing.Point(690, 132);
             this.gest_sim_prog_b3_ck.Name = "gest_sim_prog_b3_ck";
             this.gest_sim_prog_b3_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b3_ck.TabIndex = 7;
@@ -118,7 +118,7 @@ namespace programmazione
             // gest_sim_prog_b4_ck
             // 
             this.gest_sim_prog_b4_ck.AutoSize = true;
-            this.gest_sim_prog_b4_ck.Location = new System.Drawing.Point(860, 132);
+            this.gest_sim_prog_b4_ck.Location = new System.Drawing.Point(760, 132);
             this.gest_sim_prog_b4_ck.Name = "gest_sim_prog_b4_ck";
             this.gest_sim_prog_b4_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b4_ck.TabIndex = 8;
@@ -128,7 +128,7 @@ namespace programmazione
             // gest_sim_prog_b5_ck
             // 
             this.gest_sim_prog_b5_ck.AutoSize = true;
-            this.gest_sim_prog_b5_ck.Location = new System.Drawing.Point(935, 132);
+            this.gest_sim_prog_b5_ck.Location = new System.Drawing.Point(830, 132);
             this.gest_sim_prog_b5_ck.Name = "gest_sim_prog_b5_ck";
             this.gest_sim_prog_b5_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b5_ck.TabIndex = 9;
@@ -138,7 +138,7 @@ namespace programmazione
             // gest_sim_prog_b6_ck
             // 
             this.gest_sim_prog_b6_ck.AutoSize = true;
-            this.gest_sim_prog_b6_ck.Location = new System.Drawing.Point(1010, 132);
+            this.gest_sim_prog_b6_ck.Location = new System.Drawing.Point(900, 132);
             this.gest_sim_prog_b6_ck.Name = "gest_sim_prog_b6_ck";
             this.gest_sim_prog_b6_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b6_ck.TabIndex = 10;
@@ -148,7 +148,7 @@ namespace programmazione
             // gest_sim_prog_b7_ck
             // 
             this.gest_sim_prog_b7_ck.AutoSize = true;
-            this.gest_sim_prog_b7_ck.Location = new System.Drawing.Point(1085, 132);
+            this.gest_sim_prog_b7_ck.Location = new System.Drawing.Point(970, 132);
             this.gest_sim_prog_b7_ck.Name = "gest_sim_prog_b7_ck";
             this.gest_sim_prog_b7_ck.Size = new System.Drawing.Size(70, 24);
             this.gest_sim_prog_b7_ck.TabIndex = 11;
@@ -166,7 +166,7 @@ namespace programmazione
             // 
             // gest_sim_soglia_ud
             // 
-            this.gest_sim_soglia_ud.Location = new System.Drawing.Point(560, 170);
+            this.gest_sim_soglia_ud.Location = new System.Drawing.Point(480, 170);
             this.gest_sim_soglia_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -187,7 +187,7 @@ namespace programmazione
             // 
             // gest_sim_apn_tim_tb
             // 
-            this.gest_sim_apn_tim_tb.Location = new System.Drawing.Point(560, 230);
+            this.gest_sim_apn_tim_tb.Location = new System.Drawing.Point(480, 230);
             this.gest_sim_apn_tim_tb.MaxLength = 31;
             this.gest_sim_apn_tim_tb.Name = "gest_sim_apn_tim_tb";
             this.gest_sim_apn_tim_tb.Size = new System.Drawing.Size(320, 26);
@@ -204,7 +204,7 @@ namespace programmazione
             // 
             // gest_sim_apn_wind_tb
             // 
-            this.gest_sim_apn_wind_tb.Location = new System.Drawing.Point(560, 270);
+            this.gest_sim_apn_wind_tb.Location = new System.Drawing.Point(480, 270);
             this.gest_sim_apn_wind_tb.MaxLength = 31;
             this.gest_sim_apn_wind_tb.Name = "gest_sim_apn_wind_tb";
             this.gest_sim_apn_wind_tb.Size = new System.Drawing.Size(320, 26);
@@ -221,7 +221,7 @@ namespace programmazione
             // 
             // gest_sim_apn_vod_tb
             // 
-            this.gest_sim_apn_vod_tb.Location = new System.Drawing.Point(560, 310);
+            this.gest_sim_apn_vod_tb.Location = new System.Drawing.Point(480, 310);
             this.gest_sim_apn_vod_tb.MaxLength = 31;
             this.gest_sim_apn_vod_tb.Name = "gest_sim_apn_vod_tb";
             this.gest_sim_apn_vod_tb.Size = new System.Drawing.Size(320, 26);
@@ -238,7 +238,7 @@ namespace programmazione
             // 
             // gest_sim_apn_altro_tb
             // 
-            this.gest_sim_apn_altro_tb.Location = new System.Drawing.Point(560, 350);
+            this.gest_sim_apn_altro_tb.Location = new System.Drawing.Point(480, 350);
             this.gest_sim_apn_altro_tb.MaxLength = 31;
             this.gest_sim_apn_altro_tb.Name = "gest_sim_apn_altro_tb";
             this.gest_sim_apn_altro_tb.Size = new System.Drawing.Size(320, 26);
@@ -246,7 +246,7 @@ namespace programmazione
             // 
             // gest_sim_co
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gest_sim_lb);
             this.Controls.Add(this.label1);

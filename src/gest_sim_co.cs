@@ -145,7 +145,13 @@ namespace programmazione
             {
                 if (c >= '0' && c <= '9') cifre += c;
             }
-            if (cifre != gest_sim_numero_tb.Text) gest_sim_numero_tb.Text = cifre;
+            if (cifre != gest_sim_numero_tb.Text)
+            {
+                // the caret stays after the last digit typed rather than going back to the start
+                int pos = gest_sim_numero_tb.SelectionStart - (gest_sim_numero_tb.Text.Length - cifre.Length);
+                gest_sim_numero_tb.Text = cifre;
+                gest_sim_numero_tb.SelectionStart = Math.Max(0, pos);
+            }
         }
 
         //***************************************************************************

@@ -51,7 +51,7 @@ namespace programmazione
             // 
             // life_test_numero_tb
             // 
-            this.life_test_numero_tb.Location = new System.Drawing.Point(560, 90);
+            this.life_test_numero_tb.Location = new System.Drawing.Point(480, 90);
             this.life_test_numero_tb.MaxLength = 16;
             this.life_test_numero_tb.Name = "life_test_numero_tb";
             this.life_test_numero_tb.Size = new System.Drawing.Size(200, 26);
@@ -69,7 +69,7 @@ namespace programmazione
             // 
             // life_test_giorni_ud
             // 
-            this.life_test_giorni_ud.Location = new System.Drawing.Point(560, 130);
+            this.life_test_giorni_ud.Location = new System.Drawing.Point(480, 130);
             this.life_test_giorni_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -91,7 +91,7 @@ namespace programmazione
             // life_test_prog_b0_ck
             // 
             this.life_test_prog_b0_ck.AutoSize = true;
-            this.life_test_prog_b0_ck.Location = new System.Drawing.Point(560, 172);
+            this.life_test_prog_b0_ck.Location = new System.Drawing.Point(480, 172);
             this.life_test_prog_b0_ck.Name = "life_test_prog_b0_ck";
             this.life_test_prog_b0_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b0_ck.TabIndex = 6;
@@ -101,7 +101,7 @@ namespace programmazione
             // life_test_prog_b1_ck
             // 
             this.life_test_prog_b1_ck.AutoSize = true;
-            this.life_test_prog_b1_ck.Location = new System.Drawing.Point(635, 172);
+            this.life_test_prog_b1_ck.Location = new System.Drawing.Point(550, 172);
             this.life_test_prog_b1_ck.Name = "life_test_prog_b1_ck";
             this.life_test_prog_b1_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b1_ck.TabIndex = 7;
@@ -111,7 +111,7 @@ namespace programmazione
             // life_test_prog_b2_ck
             // 
             this.life_test_prog_b2_ck.AutoSize = true;
-            this.life_test_prog_b2_ck.Location = new System.Drawing.Point(710, 172);
+            this.life_test_prog_b2_ck.Location = new System.Drawing.Point(620, 172);
             this.life_test_prog_b2_ck.Name = "life_test_prog_b2_ck";
             this.life_test_prog_b2_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b2_ck.TabIndex = 8;
@@ -121,7 +121,7 @@ namespace programmazione
             // life_test_prog_b3_ck
             // 
             this.life_test_prog_b3_ck.AutoSize = true;
-            this.life_test_prog_b3_ck.Location = new System.Drawing.Point(785, 172);
+            this.life_test_prog_b3_ck.Location = new System.Drawing.Point(690, 172);
             this.life_test_prog_b3_ck.Name = "life_test_prog_b3_ck";
             this.life_test_prog_b3_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b3_ck.TabIndex = 9;
@@ -131,7 +131,7 @@ namespace programmazione
             // life_test_prog_b4_ck
             // 
             this.life_test_prog_b4_ck.AutoSize = true;
-            this.life_test_prog_b4_ck.Location = new System.Drawing.Point(860, 172);
+            this.life_test_prog_b4_ck.Location = new System.Drawing.Point(760, 172);
             this.life_test_prog_b4_ck.Name = "life_test_prog_b4_ck";
             this.life_test_prog_b4_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b4_ck.TabIndex = 10;
@@ -141,7 +141,7 @@ namespace programmazione
             // life_test_prog_b5_ck
             // 
             this.life_test_prog_b5_ck.AutoSize = true;
-            this.life_test_prog_b5_ck.Location = new System.Drawing.Point(935, 172);
+            this.life_test_prog_b5_ck.Location = new System.Drawing.Point(830, 172);
             this.life_test_prog_b5_ck.Name = "life_test_prog_b5_ck";
             this.life_test_prog_b5_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b5_ck.TabIndex = 11;
@@ -151,7 +151,7 @@ namespace programmazione
             // life_test_prog_b6_ck
             // 
             this.life_test_prog_b6_ck.AutoSize = true;
-            this.life_test_prog_b6_ck.Location = new System.Drawing.Point(1010, 172);
+            this.life_test_prog_b6_ck.Location = new System.Drawing.Point(900, 172);
             this.life_test_prog_b6_ck.Name = "life_test_prog_b6_ck";
             this.life_test_prog_b6_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b6_ck.TabIndex = 12;
@@ -161,7 +161,7 @@ namespace programmazione
             // life_test_prog_b7_ck
             // 
             this.life_test_prog_b7_ck.AutoSize = true;
-            this.life_test_prog_b7_ck.Location = new System.Drawing.Point(1085, 172);
+            this.life_test_prog_b7_ck.Location = new System.Drawing.Point(970, 172);
             this.life_test_prog_b7_ck.Name = "life_test_prog_b7_ck";
             this.life_test_prog_b7_ck.Size = new System.Drawing.Size(70, 24);
             this.life_test_prog_b7_ck.TabIndex = 13;
@@ -170,7 +170,7 @@ namespace programmazione
             // 
             // life_test_co
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.life_test_lb);
             this.Controls.Add(this.label1);

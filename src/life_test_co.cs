@@ -98,7 +98,13 @@ namespace programmazione
             {
                 if (c >= '0' && c <= '9') cifre += c;
             }
-            if (cifre != life_test_numero_tb.Text) life_test_numero_tb.Text = cifre;
+            if (cifre != life_test_numero_tb.Text)
+            {
+                // the caret stays after the last digit typed rather than going back to the start
+                int pos = life_test_numero_tb.SelectionStart - (life_test_numero_tb.Text.Length - cifre.Length);
+                life_test_numero_tb.Text = cifre;
+                life_test_numero_tb.SelectionStart = Math.Max(0, pos);
+            }
         }
 
         //***************************************************************************

@@ -79,7 +79,7 @@ namespace programmazione
             // 
             // par_chi_rip_chi_ud
             // 
-            this.par_chi_rip_chi_ud.Location = new System.Drawing.Point(560, 90);
+            this.par_chi_rip_chi_ud.Location = new System.Drawing.Point(480, 90);
             this.par_chi_rip_chi_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -100,7 +100,7 @@ namespace programmazione
             // 
             // par_chi_rip_msg_ud
             // 
-            this.par_chi_rip_msg_ud.Location = new System.Drawing.Point(560, 130);
+            this.par_chi_rip_msg_ud.Location = new System.Drawing.Point(480, 130);
             this.par_chi_rip_msg_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -121,7 +121,7 @@ namespace programmazione
             // 
             // par_chi_att_risp_ud
             // 
-            this.par_chi_att_risp_ud.Location = new System.Drawing.Point(560, 170);
+            this.par_chi_att_risp_ud.Location = new System.Drawing.Point(480, 170);
             this.par_chi_att_risp_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -136,13 +136,13 @@ namespace programmazione
             this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(20, 213);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(650, 20);
+            this.label4.Size = new System.Drawing.Size(500, 20);
             this.label4.TabIndex = 7;
-            this.label4.Text = "Corrente assente non disturbare in secondi (TIME_PREALL_CORR_ASS)";
+            this.label4.Text = "Corrente assente in secondi (TIME_PREALL_CORR_ASS)";
             // 
             // par_chi_corr_ass_ud
             // 
-            this.par_chi_corr_ass_ud.Location = new System.Drawing.Point(560, 210);
+            this.par_chi_corr_ass_ud.Location = new System.Drawing.Point(480, 210);
             this.par_chi_corr_ass_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -163,7 +163,7 @@ namespace programmazione
             // 
             // par_chi_preall_ins_ud
             // 
-            this.par_chi_preall_ins_ud.Location = new System.Drawing.Point(560, 250);
+            this.par_chi_preall_ins_ud.Location = new System.Drawing.Point(480, 250);
             this.par_chi_preall_ins_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -185,7 +185,7 @@ namespace programmazione
             // par_chi_prog_b0_ck
             // 
             this.par_chi_prog_b0_ck.AutoSize = true;
-            this.par_chi_prog_b0_ck.Location = new System.Drawing.Point(560, 292);
+            this.par_chi_prog_b0_ck.Location = new System.Drawing.Point(480, 292);
             this.par_chi_prog_b0_ck.Name = "par_chi_prog_b0_ck";
             this.par_chi_prog_b0_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b0_ck.TabIndex = 12;
@@ -195,7 +195,7 @@ namespace programmazione
             // par_chi_prog_b1_ck
             // 
             this.par_chi_prog_b1_ck.AutoSize = true;
-            this.par_chi_prog_b1_ck.Location = new System.Drawing.Point(635, 292);
+            this.par_chi_prog_b1_ck.Location = new System.Drawing.Point(550, 292);
             this.par_chi_prog_b1_ck.Name = "par_chi_prog_b1_ck";
             this.par_chi_prog_b1_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b1_ck.TabIndex = 13;
@@ -205,7 +205,7 @@ namespace programmazione
             // par_chi_prog_b2_ck
             // 
             this.par_chi_prog_b2_ck.AutoSize = true;
-            this.par_chi_prog_b2_ck.Location = new System.Drawing.Point(710, 292);
+            this.par_chi_prog_b2_ck.Location = new System.Drawing.Point(620, 292);
             this.par_chi_prog_b2_ck.Name = "par_chi_prog_b2_ck";
             this.par_chi_prog_b2_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b2_ck.TabIndex = 14;
@@ -215,7 +215,7 @@ namespace programmazione
             // par_chi_prog_b3_ck
             // 
             this.par_chi_prog_b3_ck.AutoSize = true;
-            this.par_chi_prog_b3_ck.Location = new System.Drawing.Point(785, 292);
+            this.par_chi_prog_b3_ck.Location = new System.Drawing.Point(690, 292);
             this.par_chi_prog_b3_ck.Name = "par_chi_prog_b3_ck";
             this.par_chi_prog_b3_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b3_ck.TabIndex = 15;
@@ -225,7 +225,7 @@ namespace programmazione
             // par_chi_prog_b4_ck
             // 
             this.par_chi_prog_b4_ck.AutoSize = true;
-            this.par_chi_prog_b4_ck.Location = new System.Drawing.Point(860, 292);
+            this.par_chi_prog_b4_ck.Location = new System.Drawing.Point(760, 292);
             this.par_chi_prog_b4_ck.Name = "par_chi_prog_b4_ck";
             this.par_chi_prog_b4_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b4_ck.TabIndex = 16;
@@ -235,7 +235,7 @@ namespace programmazione
             // par_chi_prog_b5_ck
             // 
             this.par_chi_prog_b5_ck.AutoSize = true;
-            this.par_chi_prog_b5_ck.Location = new System.Drawing.Point(935, 292);
+            this.par_chi_prog_b5_ck.Location = new System.Drawing.Point(830, 292);
             this.par_chi_prog_b5_ck.Name = "par_chi_prog_b5_ck";
             this.par_chi_prog_b5_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b5_ck.TabIndex = 17;
@@ -245,7 +245,7 @@ namespace programmazione
             // par_chi_prog_b6_ck
             // 
             this.par_chi_prog_b6_ck.AutoSize = true;
-            this.par_chi_prog_b6_ck.Location = new System.Drawing.Point(1010, 292);
+            this.par_chi_prog_b6_ck.Location = new System.Drawing.Point(900, 292);
             this.par_chi_prog_b6_ck.Name = "par_chi_prog_b6_ck";
             this.par_chi_prog_b6_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b6_ck.TabIndex = 18;
@@ -255,7 +255,7 @@ namespace programmazione
             // par_chi_prog_b7_ck
             // 
             this.par_chi_prog_b7_ck.AutoSize = true;
-            this.par_chi_prog_b7_ck.Location = new System.Drawing.Point(1085, 292);
+            this.par_chi_prog_b7_ck.Location = new System.Drawing.Point(970, 292);
             this.par_chi_prog_b7_ck.Name = "par_chi_prog_b7_ck";
             this.par_chi_prog_b7_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_prog_b7_ck.TabIndex = 19;
@@ -274,7 +274,7 @@ namespace programmazione
             // par_chi_gua_rad_b0_ck
             // 
             this.par_chi_gua_rad_b0_ck.AutoSize = true;
-            this.par_chi_gua_rad_b0_ck.Location = new System.Drawing.Point(560, 332);
+            this.par_chi_gua_rad_b0_ck.Location = new System.Drawing.Point(480, 332);
             this.par_chi_gua_rad_b0_ck.Name = "par_chi_gua_rad_b0_ck";
             this.par_chi_gua_rad_b0_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b0_ck.TabIndex = 21;
@@ -284,7 +284,7 @@ namespace programmazione
             // par_chi_gua_rad_b1_ck
             // 
             this.par_chi_gua_rad_b1_ck.AutoSize = true;
-            this.par_chi_gua_rad_b1_ck.Location = new System.Drawing.Point(635, 332);
+            this.par_chi_gua_rad_b1_ck.Location = new System.Drawing.Point(550, 332);
             this.par_chi_gua_rad_b1_ck.Name = "par_chi_gua_rad_b1_ck";
             this.par_chi_gua_rad_b1_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b1_ck.TabIndex = 22;
@@ -294,7 +294,7 @@ namespace programmazione
             // par_chi_gua_rad_b2_ck
             // 
             this.par_chi_gua_rad_b2_ck.AutoSize = true;
-            this.par_chi_gua_rad_b2_ck.Location = new System.Drawing.Point(710, 332);
+            this.par_chi_gua_rad_b2_ck.Location = new System.Drawing.Point(620, 332);
             this.par_chi_gua_rad_b2_ck.Name = "par_chi_gua_rad_b2_ck";
             this.par_chi_gua_rad_b2_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b2_ck.TabIndex = 23;
@@ -304,7 +304,7 @@ namespace programmazione
             // par_chi_gua_rad_b3_ck
             // 
             this.par_chi_gua_rad_b3_ck.AutoSize = true;
-            this.par_chi_gua_rad_b3_ck.Location = new System.Drawing.Point(785, 332);
+            this.par_chi_gua_rad_b3_ck.Location = new System.Drawing.Point(690, 332);
             this.par_chi_gua_rad_b3_ck.Name = "par_chi_gua_rad_b3_ck";
             this.par_chi_gua_rad_b3_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b3_ck.TabIndex = 24;
@@ -314,7 +314,7 @@ namespace programmazione
             // par_chi_gua_rad_b4_ck
             // 
             this.par_chi_gua_rad_b4_ck.AutoSize = true;
-            this.par_chi_gua_rad_b4_ck.Location = new System.Drawing.Point(860, 332);
+            this.par_chi_gua_rad_b4_ck.Location = new System.Drawing.Point(760, 332);
             this.par_chi_gua_rad_b4_ck.Name = "par_chi_gua_rad_b4_ck";
             this.par_chi_gua_rad_b4_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b4_ck.TabIndex = 25;
@@ -324,7 +324,7 @@ namespace programmazione
             // par_chi_gua_rad_b5_ck
             // 
             this.par_chi_gua_rad_b5_ck.AutoSize = true;
-            this.par_chi_gua_rad_b5_ck.Location = new System.Drawing.Point(935, 332);
+            this.par_chi_gua_rad_b5_ck.Location = new System.Drawing.Point(830, 332);
             this.par_chi_gua_rad_b5_ck.Name = "par_chi_gua_rad_b5_ck";
             this.par_chi_gua_rad_b5_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b5_ck.TabIndex = 26;
@@ -334,7 +334,7 @@ namespace programmazione
             // par_chi_gua_rad_b6_ck
             // 
             this.par_chi_gua_rad_b6_ck.AutoSize = true;
-            this.par_chi_gua_rad_b6_ck.Location = new System.Drawing.Point(1010, 332);
+            this.par_chi_gua_rad_b6_ck.Location = new System.Drawing.Point(900, 332);
             this.par_chi_gua_rad_b6_ck.Name = "par_chi_gua_rad_b6_ck";
             this.par_chi_gua_rad_b6_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b6_ck.TabIndex = 27;
@@ -344,7 +344,7 @@ namespace programmazione
             // par_chi_gua_rad_b7_ck
             // 
             this.par_chi_gua_rad_b7_ck.AutoSize = true;
-            this.par_chi_gua_rad_b7_ck.Location = new System.Drawing.Point(1085, 332);
+            this.par_chi_gua_rad_b7_ck.Location = new System.Drawing.Point(970, 332);
             this.par_chi_gua_rad_b7_ck.Name = "par_chi_gua_rad_b7_ck";
             this.par_chi_gua_rad_b7_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_gua_rad_b7_ck.TabIndex = 28;
@@ -363,7 +363,7 @@ namespace programmazione
             // par_chi_bat_rad_b0_ck
             // 
             this.par_chi_bat_rad_b0_ck.AutoSize = true;
-            this.par_chi_bat_rad_b0_ck.Location = new System.Drawing.Point(560, 372);
+            this.par_chi_bat_rad_b0_ck.Location = new System.Drawing.Point(480, 372);
             this.par_chi_bat_rad_b0_ck.Name = "par_chi_bat_rad_b0_ck";
             this.par_chi_bat_rad_b0_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b0_ck.TabIndex = 30;
@@ -373,7 +373,7 @@ namespace programmazione
             // par_chi_bat_rad_b1_ck
             // 
             this.par_chi_bat_rad_b1_ck.AutoSize = true;
-            this.par_chi_bat_rad_b1_ck.Location = new System.Drawing.Point(635, 372);
+            this.par_chi_bat_rad_b1_ck.Location = new System.Drawing.Point(550, 372);
             this.par_chi_bat_rad_b1_ck.Name = "par_chi_bat_rad_b1_ck";
             this.par_chi_bat_rad_b1_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b1_ck.TabIndex = 31;
@@ -383,7 +383,7 @@ namespace programmazione
             // par_chi_bat_rad_b2_ck
             // 
             this.par_chi_bat_rad_b2_ck.AutoSize = true;
-            this.par_chi_bat_rad_b2_ck.Location = new System.Drawing.Point(710, 372);
+            this.par_chi_bat_rad_b2_ck.Location = new System.Drawing.Point(620, 372);
             this.par_chi_bat_rad_b2_ck.Name = "par_chi_bat_rad_b2_ck";
             this.par_chi_bat_rad_b2_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b2_ck.TabIndex = 32;
@@ -393,7 +393,7 @@ namespace programmazione
             // par_chi_bat_rad_b3_ck
             // 
             this.par_chi_bat_rad_b3_ck.AutoSize = true;
-            this.par_chi_bat_rad_b3_ck.Location = new System.Drawing.Point(785, 372);
+            this.par_chi_bat_rad_b3_ck.Location = new System.Drawing.Point(690, 372);
             this.par_chi_bat_rad_b3_ck.Name = "par_chi_bat_rad_b3_ck";
             this.par_chi_bat_rad_b3_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b3_ck.TabIndex = 33;
@@ -403,7 +403,7 @@ namespace programmazione
             // par_chi_bat_rad_b4_ck
             // 
             this.par_chi_bat_rad_b4_ck.AutoSize = true;
-            this.par_chi_bat_rad_b4_ck.Location = new System.Drawing.Point(860, 372);
+            this.par_chi_bat_rad_b4_ck.Location = new System.Drawing.Point(760, 372);
             this.par_chi_bat_rad_b4_ck.Name = "par_chi_bat_rad_b4_ck";
             this.par_chi_bat_rad_b4_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b4_ck.TabIndex = 34;
@@ -413,7 +413,7 @@ namespace programmazione
             // par_chi_bat_rad_b5_ck
             // 
             this.par_chi_bat_rad_b5_ck.AutoSize = true;
-            this.par_chi_bat_rad_b5_ck.Location = new System.Drawing.Point(935, 372);
+            this.par_chi_bat_rad_b5_ck.Location = new System.Drawing.Point(830, 372);
             this.par_chi_bat_rad_b5_ck.Name = "par_chi_bat_rad_b5_ck";
             this.par_chi_bat_rad_b5_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b5_ck.TabIndex = 35;
@@ -423,7 +423,7 @@ namespace programmazione
             // par_chi_bat_rad_b6_ck
             // 
             this.par_chi_bat_rad_b6_ck.AutoSize = true;
-            this.par_chi_bat_rad_b6_ck.Location = new System.Drawing.Point(1010, 372);
+            this.par_chi_bat_rad_b6_ck.Location = new System.Drawing.Point(900, 372);
             this.par_chi_bat_rad_b6_ck.Name = "par_chi_bat_rad_b6_ck";
             this.par_chi_bat_rad_b6_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b6_ck.TabIndex = 36;
@@ -433,7 +433,7 @@ namespace programmazione
             // par_chi_bat_rad_b7_ck
             // 
             this.par_chi_bat_rad_b7_ck.AutoSize = true;
-            this.par_chi_bat_rad_b7_ck.Location = new System.Drawing.Point(1085, 372);
+            this.par_chi_bat_rad_b7_ck.Location = new System.Drawing.Point(970, 372);
             this.par_chi_bat_rad_b7_ck.Name = "par_chi_bat_rad_b7_ck";
             this.par_chi_bat_rad_b7_ck.Size = new System.Drawing.Size(70, 24);
             this.par_chi_bat_rad_b7_ck.TabIndex = 37;
@@ -442,7 +442,7 @@ namespace programmazione
             // 
             // par_chi_co
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.par_chi_lb);
             this.Controls.Add(this.label1);

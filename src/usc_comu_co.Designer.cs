@@ -61,7 +61,7 @@ namespace programmazione
             // 
             // usc_comu_01_ud
             // 
-            this.usc_comu_01_ud.Location = new System.Drawing.Point(560, 90);
+            this.usc_comu_01_ud.Location = new System.Drawing.Point(480, 90);
             this.usc_comu_01_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -82,7 +82,7 @@ namespace programmazione
             // 
             // usc_comu_02_ud
             // 
-            this.usc_comu_02_ud.Location = new System.Drawing.Point(560, 130);
+            this.usc_comu_02_ud.Location = new System.Drawing.Point(480, 130);
             this.usc_comu_02_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -103,7 +103,7 @@ namespace programmazione
             // 
             // usc_comu_03_ud
             // 
-            this.usc_comu_03_ud.Location = new System.Drawing.Point(560, 170);
+            this.usc_comu_03_ud.Location = new System.Drawing.Point(480, 170);
             this.usc_comu_03_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -124,7 +124,7 @@ namespace programmazione
             // 
             // usc_comu_04_ud
             // 
-            this.usc_comu_04_ud.Location = new System.Drawing.Point(560, 210);
+            this.usc_comu_04_ud.Location = new System.Drawing.Point(480, 210);
             this.usc_comu_04_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -145,7 +145,7 @@ namespace programmazione
             // 
             // usc_comu_05_ud
             // 
-            this.usc_comu_05_ud.Location = new System.Drawing.Point(560, 250);
+            this.usc_comu_05_ud.Location = new System.Drawing.Point(480, 250);
             this.usc_comu_05_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -166,7 +166,7 @@ namespace programmazione
             // 
             // usc_comu_06_ud
             // 
-            this.usc_comu_06_ud.Location = new System.Drawing.Point(560, 290);
+            this.usc_comu_06_ud.Location = new System.Drawing.Point(480, 290);
             this.usc_comu_06_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -187,7 +187,7 @@ namespace programmazione
             // 
             // usc_comu_07_ud
             // 
-            this.usc_comu_07_ud.Location = new System.Drawing.Point(560, 330);
+            this.usc_comu_07_ud.Location = new System.Drawing.Point(480, 330);
             this.usc_comu_07_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -208,7 +208,7 @@ namespace programmazione
             // 
             // usc_comu_08_ud
             // 
-            this.usc_comu_08_ud.Location = new System.Drawing.Point(560, 370);
+            this.usc_comu_08_ud.Location = new System.Drawing.Point(480, 370);
             this.usc_comu_08_ud.Maximum = new decimal(new int[] {
             255,
             0,
@@ -220,7 +220,7 @@ namespace programmazione
             // 
             // usc_comu_co
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.usc_comu_lb);
             this.Controls.Add(this.label1);
