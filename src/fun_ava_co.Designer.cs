@@ -62,7 +62,7 @@ namespace programmazione
             this.fun_ava_bit_0_ck.Location = new System.Drawing.Point(30, 105);
             this.fun_ava_bit_0_ck.Name = "fun_ava_bit_0_ck";
             this.fun_ava_bit_0_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_0_ck.Text = "FUN_AVA bit 0";
+            this.fun_ava_bit_0_ck.Text = "bit 0 (0x01)";
             this.fun_ava_bit_0_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_0_ck.TabIndex = 2;
             // 
@@ -72,7 +72,7 @@ namespace programmazione
             this.fun_ava_bit_1_ck.Location = new System.Drawing.Point(30, 130);
             this.fun_ava_bit_1_ck.Name = "fun_ava_bit_1_ck";
             this.fun_ava_bit_1_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_1_ck.Text = "FUN_AVA bit 1";
+            this.fun_ava_bit_1_ck.Text = "bit 1 (0x02)";
             this.fun_ava_bit_1_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_1_ck.TabIndex = 3;
             // 
@@ -82,7 +82,7 @@ namespace programmazione
             this.fun_ava_bit_2_ck.Location = new System.Drawing.Point(30, 155);
             this.fun_ava_bit_2_ck.Name = "fun_ava_bit_2_ck";
             this.fun_ava_bit_2_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_2_ck.Text = "FUN_AVA bit 2";
+            this.fun_ava_bit_2_ck.Text = "bit 2 (0x04)";
             this.fun_ava_bit_2_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_2_ck.TabIndex = 4;
             // 
@@ -92,7 +92,7 @@ namespace programmazione
             this.fun_ava_bit_3_ck.Location = new System.Drawing.Point(30, 180);
             this.fun_ava_bit_3_ck.Name = "fun_ava_bit_3_ck";
             this.fun_ava_bit_3_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_3_ck.Text = "FUN_AVA bit 3";
+            this.fun_ava_bit_3_ck.Text = "bit 3 (0x08)";
             this.fun_ava_bit_3_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_3_ck.TabIndex = 5;
             // 
@@ -102,7 +102,7 @@ namespace programmazione
             this.fun_ava_bit_4_ck.Location = new System.Drawing.Point(30, 205);
             this.fun_ava_bit_4_ck.Name = "fun_ava_bit_4_ck";
             this.fun_ava_bit_4_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_4_ck.Text = "FUN_AVA bit 4";
+            this.fun_ava_bit_4_ck.Text = "bit 4 (0x10)";
             this.fun_ava_bit_4_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_4_ck.TabIndex = 6;
             // 
@@ -112,7 +112,7 @@ namespace programmazione
             this.fun_ava_bit_5_ck.Location = new System.Drawing.Point(30, 230);
             this.fun_ava_bit_5_ck.Name = "fun_ava_bit_5_ck";
             this.fun_ava_bit_5_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_5_ck.Text = "FUN_AVA bit 5";
+            this.fun_ava_bit_5_ck.Text = "bit 5 (0x20)";
             this.fun_ava_bit_5_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_5_ck.TabIndex = 7;
             // 
@@ -122,7 +122,7 @@ namespace programmazione
             this.fun_ava_bit_6_ck.Location = new System.Drawing.Point(30, 255);
             this.fun_ava_bit_6_ck.Name = "fun_ava_bit_6_ck";
             this.fun_ava_bit_6_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_6_ck.Text = "FUN_AVA bit 6";
+            this.fun_ava_bit_6_ck.Text = "bit 6 (0x40)";
             this.fun_ava_bit_6_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_6_ck.TabIndex = 8;
             // 
@@ -132,7 +132,7 @@ namespace programmazione
             this.fun_ava_bit_7_ck.Location = new System.Drawing.Point(30, 280);
             this.fun_ava_bit_7_ck.Name = "fun_ava_bit_7_ck";
             this.fun_ava_bit_7_ck.Size = new System.Drawing.Size(120, 17);
-            this.fun_ava_bit_7_ck.Text = "FUN_AVA bit 7";
+            this.fun_ava_bit_7_ck.Text = "bit 7 (0x80)";
             this.fun_ava_bit_7_ck.UseVisualStyleBackColor = true;
             this.fun_ava_bit_7_ck.TabIndex = 9;
             // 
