@@ -732,7 +732,7 @@ namespace programmazione
             // xal_srv_1_tb
             // 
             this.xal_srv_1_tb.Location = new System.Drawing.Point(560, 232);
-            this.xal_srv_1_tb.MaxLength = 32;
+            this.xal_srv_1_tb.MaxLength = 31;
             this.xal_srv_1_tb.Name = "xal_srv_1_tb";
             this.xal_srv_1_tb.Size = new System.Drawing.Size(300, 20);
             this.xal_srv_1_tb.TabIndex = 55;
@@ -749,7 +749,7 @@ namespace programmazione
             // xal_srv_2_tb
             // 
             this.xal_srv_2_tb.Location = new System.Drawing.Point(560, 260);
-            this.xal_srv_2_tb.MaxLength = 32;
+            this.xal_srv_2_tb.MaxLength = 31;
             this.xal_srv_2_tb.Name = "xal_srv_2_tb";
             this.xal_srv_2_tb.Size = new System.Drawing.Size(300, 20);
             this.xal_srv_2_tb.TabIndex = 57;

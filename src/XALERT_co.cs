@@ -69,8 +69,8 @@ namespace programmazione
             xal_time_lt_ud.Value = prog.prog_centrale[13, 100];
 
             // server
-            xal_srv_1_tb.Text = LEGGI_SRV(192);
-            xal_srv_2_tb.Text = LEGGI_SRV(224);
+            xal_srv_1_tb.Text = gest_sim_co.LEGGI_APN(192);
+            xal_srv_2_tb.Text = gest_sim_co.LEGGI_APN(224);
         }
 
         // genera programmazione vigilanza
@@ -88,39 +88,8 @@ namespace programmazione
             prog.prog_centrale[13, 100] = (byte)xal_time_lt_ud.Value;
 
             // server
-            SCRIVI_SRV(192, xal_srv_1_tb.Text);
-            SCRIVI_SRV(224, xal_srv_2_tb.Text);
-        }
-
-        /// <summary>
-        /// Reads the 32-byte slot of row 15 starting at pos, up to the first 0.
-        /// </summary>
-        private string LEGGI_SRV(int pos)
-        {
-            int n = 0;
-            byte[] ch = new byte[32];
-            for (n = 0; n < 32; n++)
-            {
-                if (prog.prog_centrale[15, pos + n] == 0) break;
-                ch[n] = prog.prog_centrale[15, pos + n];
-            }
-            return System.Text.Encoding.UTF8.GetString(ch, 0, n);
-        }
-
-        /// <summary>
-        /// Writes text as ASCII into the 32-byte slot at pos, padded with 0. A text equal to what the
-        /// slot already reads as is not rewritten, so bytes the decoding does not carry (non-ASCII
-        /// bytes, bytes after the first 0) stay as they are.
-        /// </summary>
-        private void SCRIVI_SRV(int pos, string testo)
-        {
-            if (testo == LEGGI_SRV(pos)) return;
-            byte[] ch = System.Text.Encoding.ASCII.GetBytes(testo);
-            for (int i = 0; i < 32; i++)
-            {
-                if (i < ch.Length) prog.prog_centrale[15, pos + i] = ch[i];
-                else prog.prog_centrale[15, pos + i] = 0;
-            }
+            gest_sim_co.SCRIVI_APN(192, xal_srv_1_tb.Text);
+            gest_sim_co.SCRIVI_APN(224, xal_srv_2_tb.Text);
         }
 
         //***************************************************************************

@@ -18,23 +18,8 @@ namespace programmazione
         // visualizza i server cloud
         public void VIS_PROG_CLOUD()
         {
-            cloud_srv_1_tb.Text = LEGGI_SRV(128);
-            cloud_srv_2_tb.Text = LEGGI_SRV(160);
-        }
-
-        /// <summary>
-        /// Reads the 32-byte slot of row 15 starting at pos, up to the first 0.
-        /// </summary>
-        private string LEGGI_SRV(int pos)
-        {
-            int n = 0;
-            byte[] ch = new byte[32];
-            for (n = 0; n < 32; n++)
-            {
-                if (prog.prog_centrale[15, pos + n] == 0) break;
-                ch[n] = prog.prog_centrale[15, pos + n];
-            }
-            return System.Text.Encoding.UTF8.GetString(ch, 0, n);
+            cloud_srv_1_tb.Text = gest_sim_co.LEGGI_APN(128);
+            cloud_srv_2_tb.Text = gest_sim_co.LEGGI_APN(160);
         }
 
         //***************************************************************************

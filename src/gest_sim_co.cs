@@ -40,7 +40,7 @@ namespace programmazione
         // visualizza programmazione gestione sim
         public void VIS_PROG_GEST_SIM()
         {
-            gest_sim_numero_tb.Text = LEGGI_NUMERO(13, 16);
+            gest_sim_numero_tb.Text = life_test_co.LEGGI_NUMERO(13, 16);
             for (int b = 0; b < 8; b++)
             {
                 gest_sim_prog_bx_ck[b].Checked = (prog.prog_centrale[13, 24] & (1 << b)) != 0;
@@ -56,7 +56,7 @@ namespace programmazione
         // genera programmazione gestione sim
         public void GEN_PROG_GEST_SIM()
         {
-            SCRIVI_NUMERO(13, 16, gest_sim_numero_tb.Text);
+            life_test_co.SCRIVI_NUMERO(13, 16, gest_sim_numero_tb.Text);
             for (int b = 0; b < 8; b++)
             {
                 if (gest_sim_prog_bx_ck[b].Checked) prog.prog_centrale[13, 24] = (byte)(prog.prog_centrale[13, 24] | (1 << b));
@@ -71,9 +71,9 @@ namespace programmazione
         }
 
         /// <summary>
-        /// Reads the APN slot at row 15, column col: bytes up to the first 0, at most 32.
+        /// Reads the text slot (APN or server) at row 15, column col: bytes up to the first 0, at most 32.
         /// </summary>
-        private static string LEGGI_APN(int col)
+        internal static string LEGGI_APN(int col)
         {
             byte[] stringa = new byte[32];
             int p;
@@ -86,11 +86,11 @@ namespace programmazione
         }
 
         /// <summary>
-        /// Writes the APN slot at row 15, column col: at most 31 ASCII bytes, the rest 0, so the
+        /// Writes the text slot (APN or server) at row 15, column col: at most 31 ASCII bytes, the rest 0, so the
         /// text always ends with a 0. Text equal to what the slot already reads as leaves the slot
         /// untouched, so a loaded slot survives a VIS and GEN byte for byte.
         /// </summary>
-        private static void SCRIVI_APN(int col, string testo)
+        internal static void SCRIVI_APN(int col, string testo)
         {
             if (testo == LEGGI_APN(col)) return;
             byte[] stringa = Encoding.ASCII.GetBytes(testo);
@@ -98,40 +98,6 @@ namespace programmazione
             {
                 if (p < 31 && p < stringa.Length) prog.prog_centrale[15, col + p] = stringa[p];
                 else prog.prog_centrale[15, col + p] = 0;
-            }
-        }
-
-        /// <summary>
-        /// Reads up to 16 digits from the 8 bytes at [riga, col]. Position p is the high nibble of
-        /// byte p/2 when p is even, the low nibble when odd; the first nibble of 10 or more ends it.
-        /// </summary>
-        private static string LEGGI_NUMERO(int riga, int col)
-        {
-            string numero = "";
-            for (int p = 0; p < 16; p++)
-            {
-                int v = prog.prog_centrale[riga, col + p / 2];
-                v = ((p & 0x01) == 0) ? (v >> 4) : (v & 0x0F);
-                if (v >= 10) break;
-                numero += (char)('0' + v);
-            }
-            return numero;
-        }
-
-        /// <summary>
-        /// Packs the digits into the 8 bytes at [riga, col], 15 for every position past the end.
-        /// A number equal to what the bytes already read as leaves them untouched.
-        /// </summary>
-        private static void SCRIVI_NUMERO(int riga, int col, string numero)
-        {
-            if (numero == LEGGI_NUMERO(riga, col)) return;
-            for (int p = 0; p < 16; p += 2)
-            {
-                int alto = (p < numero.Length) ? numero[p] - '0' : 15;
-                int basso = (p + 1 < numero.Length) ? numero[p + 1] - '0' : 15;
-                if (alto < 0 || alto > 9) alto = 15;
-                if (basso < 0 || basso > 9) basso = 15;
-                prog.prog_centrale[riga, col + p / 2] = (byte)((alto << 4) | basso);
             }
         }
 

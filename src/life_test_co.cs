@@ -56,7 +56,7 @@ namespace programmazione
         /// Reads up to 16 digits from the 8 bytes at [riga, col]. Position p is the high nibble of
         /// byte p/2 when p is even, the low nibble when odd; the first nibble of 10 or more ends it.
         /// </summary>
-        private static string LEGGI_NUMERO(int riga, int col)
+        internal static string LEGGI_NUMERO(int riga, int col)
         {
             string numero = "";
             for (int p = 0; p < 16; p++)
@@ -75,7 +75,7 @@ namespace programmazione
         /// leaves them untouched, so bytes that read back as that number in another form (digits
         /// after the end mark) survive a VIS and GEN unchanged.
         /// </summary>
-        private static void SCRIVI_NUMERO(int riga, int col, string numero)
+        internal static void SCRIVI_NUMERO(int riga, int col, string numero)
         {
             if (numero == LEGGI_NUMERO(riga, col)) return;
             for (int p = 0; p < 16; p += 2)
