@@ -69,6 +69,15 @@ namespace programmazione.Tests
             {
                 App.Nuova();
                 zone_co.zona_xx_nome_tb[1].Text = "Garage";
+                // an edit in each screen that edits the image: its first number box, or its first box for fun_ava_co
+                var edits = new[] { "tempi_co1", "codici_co1", "lettori_co1", "par_chi_co1", "usc_comu_co1", "life_test_co1", "gest_sim_co1", "xalerT_co1", "fun_ava_co1" }
+                    .Select(n => Dialogs.All(App.Get<UserControl>(App.Form, n)).FirstOrDefault(c => c is NumericUpDown) ?? Dialogs.All(App.Get<UserControl>(App.Form, n)).First(c => c is CheckBox)).ToList();
+                foreach (var c in edits)
+                {
+                    if (c is NumericUpDown n) n.Value = n.Value == n.Maximum ? n.Minimum : n.Value + 1;
+                    else ((CheckBox)c).Checked = !((CheckBox)c).Checked;
+                }
+                var edited = edits.Select(Shown).ToList();
                 Dialogs.Answer(file, () => App.Form.SALVA_SU_FILE());
                 var saved = (byte[,])prog.prog_centrale.Clone();
                 Assert.Equal(8192, new FileInfo(file).Length);
@@ -76,8 +85,10 @@ namespace programmazione.Tests
                 App.Nuova();
                 App.Form.COPIA_PROG_LETTA();
                 Assert.NotEqual("Garage", zone_co.zona_xx_nome_tb[1].Text);
+                Assert.All(edits.Zip(edited, (c, v) => Shown(c) != v), Assert.True);
                 Dialogs.Answer(file, () => App.Call(App.Form, "Leggi_da_file_btn_Click", null, EventArgs.Empty));
                 Assert.Equal("Garage", zone_co.zona_xx_nome_tb[1].Text);
+                Assert.Equal(edited, edits.Select(Shown).ToList());
                 Equal(saved);
                 App.Form.CHECK_PROG_LETTA();
                 Assert.False(App.Get<bool>(App.Form, "PROG_LETTA_NEW"));
@@ -97,6 +108,8 @@ namespace programmazione.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        static string Shown(Control c) => c is NumericUpDown n ? n.Value.ToString() : ((CheckBox)c).Checked.ToString();
     }
 
     /// <summary>Answers the modal dialogs a job opens, as a user would: a file dialog gets the path and Open/Save, a message box its first button.</summary>
@@ -120,7 +133,7 @@ namespace programmazione.Tests
             try { job(); } finally { t.Dispose(); }
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        public static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             foreach (Control k in c.Controls)
             {
