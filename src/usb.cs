@@ -11,7 +11,7 @@ namespace programmazione
     /// Protocol. Every request starts with its command byte; the panel answers with one write.
     /// chk = sum of the bytes after the command byte, modulo 256 (as in the device frames, cmd 16).
     ///   1  identify     [1]                            -> [1, model, fw1, fw2, s0, s1, s2, s3, chk]
-    ///                   model 0 = Nova X, 1 = Nova Smart; serial number = s0..s3 (big endian)
+    ///                   model 0 = CENTRALE_NOVA_X, 1 = CENTRALE_NOVA_SMART; serial number = s0..s3 (big endian)
     ///   2  code check   [2, c0, c1, c2, fw1, fw2]      -> [3, type] type 0 = programming code,
     ///                   n = user code n; [5] = ask for code 1 as well; [7, r] = refused
     ///   4  block read   [4, blc, 00|80]                -> [4, blc, 00|80, 128 bytes, chk]
