@@ -118,7 +118,7 @@ namespace programmazione
                     _serialPort.PortName = porta;
                     _serialPort.Open();
                     port_write[0] = 1;
-                    if (SCAMBIO(1, 9, TEMPO_RICERCA) && port_read[0] == 1 && CHECKSUM(1, 7) == port_read[8])
+                    if (SCAMBIO(1, 9, TEMPO_RICERCA) && port_read[0] == 1 && CHECKSUM(port_read, 1, 7) == port_read[8])
                     {
                         CENTRALE_NOVA_X = port_read[1] == 0;
                         CENTRALE_NOVA_SMART = port_read[1] == 1;
@@ -173,7 +173,7 @@ namespace programmazione
                     port_write[1] = (byte)blc;
                     port_write[2] = (byte)meta;
                     if (!SCAMBIO(3, 132, TEMPO_RISPOSTA) || port_read[0] != 4 || port_read[1] != blc || port_read[2] != meta
-                        || CHECKSUM(1, 130) != port_read[131])
+                        || CHECKSUM(port_read, 1, 130) != port_read[131])
                     {
                         return;
                     }
@@ -205,8 +205,7 @@ namespace programmazione
                     {
                         port_write[3 + j] = prog.prog_centrale[blc, meta + j];
                     }
-                    port_write[131] = 0;
-                    port_write[131] = CHECKSUM_SCRITTURA();
+                    port_write[131] = CHECKSUM(port_write, 1, 130);
                     if (!SCAMBIO(132, 1, TEMPO_RISPOSTA) || port_read[0] != 2)
                     {
                         return;
@@ -294,22 +293,12 @@ namespace programmazione
             return true;
         }
 
-        private byte CHECKSUM(int da, int a)
+        private static byte CHECKSUM(byte[] frame, int da, int a)
         {
             byte chk = 0;
             for (int i = da; i <= a; i++)
             {
-                chk += port_read[i];
-            }
-            return chk;
-        }
-
-        private byte CHECKSUM_SCRITTURA()
-        {
-            byte chk = 0;
-            for (int i = 1; i <= 130; i++)
-            {
-                chk += port_write[i];
+                chk += frame[i];
             }
             return chk;
         }
