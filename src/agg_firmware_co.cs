@@ -34,6 +34,7 @@ namespace programmazione
             
             if (open.ShowDialog() == DialogResult.OK)
             {
+                agg_fw_btn.Enabled = false;
                 try
                 {
                     file_fw = new StreamReader(open.FileName);
@@ -149,10 +150,9 @@ namespace programmazione
                 catch 
                 {
                     MessageBox.Show("File non presente", "Apertura file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
-                // The update button is enabled even after a rejected or unreadable file. The
-                // update then uses whatever open.FileName and usb_cen_agg_fw_tipo were last set
-                // to.
+                // The update button is enabled only after a file has been read and accepted.
                 agg_fw_btn.Enabled = true;
             }
         }
@@ -485,7 +485,7 @@ namespace programmazione
                     // one 16-byte record without its checksum.
                     line_io = line_io.PadRight(41, '0');
                     // Lines that do not start with ':' are skipped without using up a page slot.
-                    if (line_io.Substring(0, 1) != ":") continue;
+                    if (line_io.Substring(0, 1) != ":") { ii--; continue; }
 
                     error_dormi_fw = false;
                     switch (ii)
@@ -610,7 +610,7 @@ namespace programmazione
                     }
 
                     line_io = line_io.PadRight(41, '0');
-                    buf_fw = buf_fw + line_io.Substring(9, 32);
+                    buf_fw = buf_fw + line_io.Substring(9, Math.Min(32, byte.Parse(line_io.Substring(1, 2), System.Globalization.NumberStyles.HexNumber) * 2)).PadRight(32, '0');
                 }
                 // num_righe_file_fw comes from the line count made when the file was picked, so
                 // this gives about 100% on the last page. Example: 1500 lines read out of 3000
