@@ -382,9 +382,9 @@ namespace programmazione
         #endregion
         #region ACQUISISCI_CHIAVE
         /// <summary>
-        /// Runs when the enable box of key i changes. Checked means enrol through the panel, and
-        /// unchecked means delete. Every path that changes .Checked here raises CheckedChanged
-        /// again and re-enters this method with the opposite state.
+        /// Runs when the enable box of key i is clicked. Checked means enrol through the panel, and
+        /// unchecked means delete. The box raises it on Click only, so setting .Checked here or in
+        /// VIS_PROG_CHIAVI does not enter it again.
         /// </summary>
         private void ACQUISISCI_CHIAVE(int i)
         {
@@ -414,8 +414,7 @@ namespace programmazione
                     {
                         if (prog.prog_chiavi[y, 0] == def.usb2.port_read[4] && prog.prog_chiavi[y, 1] == def.usb2.port_read[5] && prog.prog_chiavi[y, 2] == def.usb2.port_read[6])
                         {
-                            // Unchecking here re-enters this method on the delete branch, which
-                            // asks whether to delete slot i.
+                            // The box is unchecked and slot i is left unchanged.
                             chiave_xx_abi_ck[i].Checked = false;
                             stato_chiavi_lb.Text = "Chiave già presente nella posizione: " + (y + 1).ToString();
                             stato_chiavi_lb.ForeColor = Color.Black;
@@ -451,8 +450,7 @@ namespace programmazione
             }
             else
             {
-                // Answering No puts the check back, which re-enters this method on the enrol
-                // branch.
+                // Answering No puts the check back and keeps the key.
                 if (MessageBox.Show("Vuoi eliminare questa chiave?", "Nova X Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     chiave_xx_abi_ck[i].Checked = true;
@@ -680,7 +678,7 @@ namespace programmazione
         #region Chiavi_lb_Click
         /// <summary>
         /// After confirmation, loads the defaults for both keys and remotes and shows them again.
-        /// While the page is refilled, changed enable boxes raise their handlers.
+        /// While the page is refilled, changed key enable boxes do not enrol or delete.
         /// </summary>
         private void Chiavi_lb_Click(object sender, EventArgs e)
         {
