@@ -35,12 +35,11 @@ namespace programmazione
                 // outside ASCII, which GetBytes turns into '?', fails this test.
                 if ((text_in_byte[i] < 48) || (text_in_byte[i] > 57))
                 {
-                    // This always removes the last character, not the one that failed the test.
-                    // That only removes the right one when the rejected character was typed at the
-                    // end. Setting Text raises TextChanged again, so this handler runs again on
-                    // the shorter text; the break stops this pass, whose bytes are stale.
+                    // This removes the character that failed the test. Setting Text raises
+                    // TextChanged again, so this handler runs again on the shorter text; the
+                    // break stops this pass, whose bytes are stale.
                     tel_12_numero_tb.Text = tel_12_numero_tb.Text.Remove
-                        (text_in_byte.Length - 1,
+                        (i,
                          1
                     );
                     break;
@@ -80,12 +79,12 @@ namespace programmazione
             text_in_byte = Encoding.ASCII.GetBytes(tel_13_numero_tb.Text);
             for (int i = 0; i < text_in_byte.Length; i++)
             {
-                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the last
-                // character is removed, which raises TextChanged again.
+                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the character
+                // that fails is removed, which raises TextChanged again.
                 if ((text_in_byte[i] < 48) || (text_in_byte[i] > 57))
                 {
                     tel_13_numero_tb.Text = tel_13_numero_tb.Text.Remove
-                        (text_in_byte.Length - 1,
+                        (i,
                          1
                     );
                     break;
@@ -118,12 +117,12 @@ namespace programmazione
             text_in_byte = Encoding.ASCII.GetBytes(tel_14_numero_tb.Text);
             for (int i = 0; i < text_in_byte.Length; i++)
             {
-                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the last
-                // character is removed, which raises TextChanged again.
+                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the character
+                // that fails is removed, which raises TextChanged again.
                 if ((text_in_byte[i] < 48) || (text_in_byte[i] > 57))
                 {
                     tel_14_numero_tb.Text = tel_14_numero_tb.Text.Remove
-                        (text_in_byte.Length - 1,
+                        (i,
                          1
                     );
                     break;
@@ -156,12 +155,12 @@ namespace programmazione
             text_in_byte = Encoding.ASCII.GetBytes(tel_15_numero_tb.Text);
             for (int i = 0; i < text_in_byte.Length; i++)
             {
-                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the last
-                // character is removed, which raises TextChanged again.
+                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the character
+                // that fails is removed, which raises TextChanged again.
                 if ((text_in_byte[i] < 48) || (text_in_byte[i] > 57))
                 {
                     tel_15_numero_tb.Text = tel_15_numero_tb.Text.Remove
-                        (text_in_byte.Length - 1,
+                        (i,
                          1
                     );
                     break;
@@ -194,12 +193,12 @@ namespace programmazione
             text_in_byte = Encoding.ASCII.GetBytes(tel_16_numero_tb.Text);
             for (int i = 0; i < text_in_byte.Length; i++)
             {
-                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the last
-                // character is removed, which raises TextChanged again.
+                // The same digit filter as slot 12: 48 to 57 are '0' to '9', and the character
+                // that fails is removed, which raises TextChanged again.
                 if ((text_in_byte[i] < 48) || (text_in_byte[i] > 57))
                 {
                     tel_16_numero_tb.Text = tel_16_numero_tb.Text.Remove
-                        (text_in_byte.Length - 1,
+                        (i,
                          1
                     );
                     break;

@@ -50,11 +50,11 @@ namespace programmazione.Tests
             for (int i = 0; i < 16; i++)
             {
                 gest_tel_co.tel_xx_numero_tb[i].Text = "06 12 34";
-                Assert.Equal("06", gest_tel_co.tel_xx_numero_tb[i].Text);
+                Assert.Equal("061234", gest_tel_co.tel_xx_numero_tb[i].Text);
             }
             var tab = (TabPage)g.Controls.Find("tel_07_tp", true)[0];
             gest_tel_co.tel_xx_abi_ck[6].Checked = true;
-            Assert.Equal("Pos.07: 06", tab.Text);
+            Assert.Equal("Pos.07: 061234", tab.Text);
             gest_tel_co.tel_xx_abi_ck[6].Checked = false;
             Assert.Equal("Pos.07: Libera", tab.Text);
         }
