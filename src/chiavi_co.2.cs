@@ -523,13 +523,25 @@ namespace programmazione
                 {
                     try
                     {
-                        // Only what has arrived by now is read, up to the buffer length, and a
-                        // reply that arrives in pieces may be cut short. CNT is the count minus 1
-                        // because the log starts at byte 1. For example, 5 bytes waiting gives a
-                        // log of bytes 1 to 4.
+                        // CNT is the count minus 1 because the log starts at byte 1. For
+                        // example, 5 bytes waiting gives a log of bytes 1 to 4.
                         CNT = def.usb2._serialPort.BytesToRead - 1;
                         Array.Clear(def.usb2.port_read, 0, def.usb2.port_read.Length);
-                        def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
+                        int letti = def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
+                        // A reply that arrives in pieces is read on until it is whole: 0x07 and
+                        // its reason, or the 7 bytes that end with the key code.
+                        int attesi = def.usb2.port_read[0] == 0x07 ? 2 : 7;
+                        while (letti < attesi && def.usb2.timer_1_end == false && STOP_LETTURA_CHIAVE == false)
+                        {
+                            if (def.usb2._serialPort.BytesToRead > 0)
+                            {
+                                letti += def.usb2._serialPort.Read(def.usb2.port_read, letti, def.usb2.port_read.Length - letti);
+                            }
+                            else
+                            {
+                                Thread.Sleep(10); Application.DoEvents();
+                            }
+                        }
                         try
                         {
                             // A failed format only loses the log line.
