@@ -665,7 +665,13 @@ namespace programmazione
                         System.Threading.Thread.Sleep(10);
                     if (def.usb2._serialPort.BytesToRead > 0)
                     {
-                        def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
+                        int letti = def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
+                        // A refusal that arrives in pieces is read on until its reason is in.
+                        while (def.usb2.port_read[0] == 0x07 && letti < 2 && !def.usb2.timer_1_end)
+                        {
+                            if (def.usb2._serialPort.BytesToRead > 0) letti += def.usb2._serialPort.Read(def.usb2.port_read, letti, def.usb2.port_read.Length - letti);
+                            else System.Threading.Thread.Sleep(10);
+                        }
                         if (Programmazione.SCRIVI_LOG) Programmazione.file_log.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " RISP CENTRALE " + def.usb2.port_read[0].ToString() + def.usb2.port_read[1].ToString() + " " + def.usb2._serialPort.BytesToRead.ToString());
 
                         if (def.usb2.port_read[0] == 0x07)
