@@ -13,7 +13,7 @@ It prints every command it gets.
   socat pty,raw,echo=0,link=/dev/ttyUSB9 pty,raw,echo=0,link=/tmp/centrale &
   python3 stubs/centrale_simulata.py --porta /tmp/centrale [--memoria file.prg] [--versione 1.42]
       [--seriale 12345678] [--modello x|smart] [--codice-prg 1234] [--codice-1 1111]
-      [--proprietario] [--periferiche 42:1.5,12:2.0] [--muto 2,4]
+      [--proprietario] [--periferiche 42:1.5,12:2.0] [--muto 2,4] [--pezzi 50]
 """
 import argparse, os, queue, sys, threading, time, tty
 
@@ -46,6 +46,7 @@ def main():
     p.add_argument("--proprietario", action="store_true", help="the programming code also needs code 1 (answers 5)")
     p.add_argument("--periferiche", default="", help="device byte hex:version, e.g. 42:1.5,12:2.0")
     p.add_argument("--muto", default="", help="commands never answered, e.g. 2,4")
+    p.add_argument("--pezzi", type=int, default=0, help="ms between the bytes of a typed code/serial (0: one write)")
     a = p.parse_args()
 
     mem = bytearray(open(a.memoria, "rb").read()[:8192]) if a.memoria else bytearray(8192)
@@ -75,10 +76,13 @@ def main():
             if stato["attesa"] is None or digitati.empty():
                 return
             v = digitati.get()
-            if stato["attesa"] == 9:
-                scrivi(bytes([0x09, 0x00, 0x00, 0x1A]) + v[:3])
+            r = bytes([0x09, 0x00, 0x00, 0x1A]) + v[:3] if stato["attesa"] == 9 else bytes([0x09]) + v[:4]
+            if a.pezzi:  # as a slow bus may deliver it: byte by byte
+                for k in range(len(r)):
+                    scrivi(r[k:k + 1])
+                    time.sleep(a.pezzi / 1000)
             else:
-                scrivi(bytes([0x09]) + v[:4])
+                scrivi(r)
             print("inviato", v.hex().upper(), flush=True)
             stato["attesa"] = None
 
