@@ -5,7 +5,7 @@ It sits on one end of a socat pseudo-terminal pair; the program finds the other 
 /dev/ttyUSBn, through SerialPort.GetPortNames(). It answers the frames of src/usb.cs (protocol
 written at the top of that class) and the ones the screens send themselves:
   1 identify, 2 code check, 4 block read, 5 block write  -> memory, version, serial, model, codes
-  16 device list (frames from --periferiche, then [2]); 6 firmware pages (ack [2], counted,
+  16 device list (frames from --periferiche, then [2]); 6 firmware pages (ack [2], printed, counted,
   reported at 3); 9/10 key, 14/15 remote, 12/13 radio zone: the code or serial typed on stdin
   (hex, e.g. "A1B2C3" for a key, "01 02 03 04" for a remote or zone) is sent back while it waits.
 It prints every command it gets.
@@ -154,7 +154,7 @@ def main():
                 scrivi([2])
             elif c == 6:
                 stato["pagine"] += 1
-                print("  pagina tipo %d indirizzo %02X%02X%02X" % (f[1], f[2], f[3], f[4]), flush=True)
+                print("  pagina tipo %d indirizzo %02X%02X%02X %s" % (f[1], f[2], f[3], f[4], f[5:133].hex().upper()), flush=True)
                 scrivi([2])
             elif c == 3:
                 print("aggiornamento ricevuto: %d pagine, %d byte" % (stato["pagine"], stato["pagine"] * 128), flush=True)
