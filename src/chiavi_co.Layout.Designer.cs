@@ -530,7 +530,7 @@ namespace programmazione
             this.chiave_01_abi_ck.Name = "chiave_01_abi_ck";
             this.chiave_01_abi_ck.TabIndex = 5;
             this.chiave_01_abi_ck.Text = "Chiave 1";
-            this.chiave_01_abi_ck.Click += new System.EventHandler(this.Chiave_01_abi_ck_CheckedChanged);
+            this.chiave_01_abi_ck.Click += new System.EventHandler(this.Chiave_01_abi_ck_Click);
             // 
             // chiave_01_nome_tb
             // 
@@ -611,7 +611,7 @@ namespace programmazione
             this.chiave_02_abi_ck.Name = "chiave_02_abi_ck";
             this.chiave_02_abi_ck.TabIndex = 10;
             this.chiave_02_abi_ck.Text = "Chiave 2";
-            this.chiave_02_abi_ck.Click += new System.EventHandler(this.Chiave_02_abi_ck_CheckedChanged);
+            this.chiave_02_abi_ck.Click += new System.EventHandler(this.Chiave_02_abi_ck_Click);
             // 
             // chiave_02_nome_tb
             // 
@@ -692,7 +692,7 @@ namespace programmazione
             this.chiave_03_abi_ck.Name = "chiave_03_abi_ck";
             this.chiave_03_abi_ck.TabIndex = 15;
             this.chiave_03_abi_ck.Text = "Chiave 3";
-            this.chiave_03_abi_ck.Click += new System.EventHandler(this.Chiave_03_abi_ck_CheckedChanged);
+            this.chiave_03_abi_ck.Click += new System.EventHandler(this.Chiave_03_abi_ck_Click);
             // 
             // chiave_03_nome_tb
             // 
@@ -773,7 +773,7 @@ namespace programmazione
             this.chiave_04_abi_ck.Name = "chiave_04_abi_ck";
             this.chiave_04_abi_ck.TabIndex = 20;
             this.chiave_04_abi_ck.Text = "Chiave 4";
-            this.chiave_04_abi_ck.Click += new System.EventHandler(this.Chiave_04_abi_ck_CheckedChanged);
+            this.chiave_04_abi_ck.Click += new System.EventHandler(this.Chiave_04_abi_ck_Click);
             // 
             // chiave_04_nome_tb
             // 
@@ -854,7 +854,7 @@ namespace programmazione
             this.chiave_05_abi_ck.Name = "chiave_05_abi_ck";
             this.chiave_05_abi_ck.TabIndex = 25;
             this.chiave_05_abi_ck.Text = "Chiave 5";
-            this.chiave_05_abi_ck.Click += new System.EventHandler(this.Chiave_05_abi_ck_CheckedChanged);
+            this.chiave_05_abi_ck.Click += new System.EventHandler(this.Chiave_05_abi_ck_Click);
             // 
             // chiave_05_nome_tb
             // 
@@ -935,7 +935,7 @@ namespace programmazione
             this.chiave_06_abi_ck.Name = "chiave_06_abi_ck";
             this.chiave_06_abi_ck.TabIndex = 30;
             this.chiave_06_abi_ck.Text = "Chiave 6";
-            this.chiave_06_abi_ck.Click += new System.EventHandler(this.Chiave_06_abi_ck_CheckedChanged);
+            this.chiave_06_abi_ck.Click += new System.EventHandler(this.Chiave_06_abi_ck_Click);
             // 
             // chiave_06_nome_tb
             // 
@@ -1016,7 +1016,7 @@ namespace programmazione
             this.chiave_07_abi_ck.Name = "chiave_07_abi_ck";
             this.chiave_07_abi_ck.TabIndex = 35;
             this.chiave_07_abi_ck.Text = "Chiave 7";
-            this.chiave_07_abi_ck.Click += new System.EventHandler(this.Chiave_07_abi_ck_CheckedChanged);
+            this.chiave_07_abi_ck.Click += new System.EventHandler(this.Chiave_07_abi_ck_Click);
             // 
             // chiave_07_nome_tb
             // 
@@ -1097,7 +1097,7 @@ namespace programmazione
             this.chiave_08_abi_ck.Name = "chiave_08_abi_ck";
             this.chiave_08_abi_ck.TabIndex = 40;
             this.chiave_08_abi_ck.Text = "Chiave 8";
-            this.chiave_08_abi_ck.Click += new System.EventHandler(this.Chiave_08_abi_ck_CheckedChanged);
+            this.chiave_08_abi_ck.Click += new System.EventHandler(this.Chiave_08_abi_ck_Click);
             // 
             // chiave_08_nome_tb
             // 
@@ -1297,7 +1297,7 @@ namespace programmazione
             this.chiave_09_abi_ck.Name = "chiave_09_abi_ck";
             this.chiave_09_abi_ck.TabIndex = 5;
             this.chiave_09_abi_ck.Text = "Chiave 9";
-            this.chiave_09_abi_ck.Click += new System.EventHandler(this.Chiave_09_abi_ck_CheckedChanged);
+            this.chiave_09_abi_ck.Click += new System.EventHandler(this.Chiave_09_abi_ck_Click);
             // 
             // chiave_09_nome_tb
             // 
@@ -1378,7 +1378,7 @@ namespace programmazione
             this.chiave_10_abi_ck.Name = "chiave_10_abi_ck";
             this.chiave_10_abi_ck.TabIndex = 10;
             this.chiave_10_abi_ck.Text = "Chiave 10";
-            this.chiave_10_abi_ck.Click += new System.EventHandler(this.Chiave_10_abi_ck_CheckedChanged);
+            this.chiave_10_abi_ck.Click += new System.EventHandler(this.Chiave_10_abi_ck_Click);
             // 
             // chiave_10_nome_tb
             // 
@@ -1459,7 +1459,7 @@ namespace programmazione
             this.chiave_11_abi_ck.Name = "chiave_11_abi_ck";
             this.chiave_11_abi_ck.TabIndex = 15;
             this.chiave_11_abi_ck.Text = "Chiave 11";
-            this.chiave_11_abi_ck.Click += new System.EventHandler(this.Chiave_11_abi_ck_CheckedChanged);
+            this.chiave_11_abi_ck.Click += new System.EventHandler(this.Chiave_11_abi_ck_Click);
             // 
             // chiave_11_nome_tb
             // 
@@ -1540,7 +1540,7 @@ namespace programmazione
             this.chiave_12_abi_ck.Name = "chiave_12_abi_ck";
             this.chiave_12_abi_ck.TabIndex = 20;
             this.chiave_12_abi_ck.Text = "Chiave 12";
-            this.chiave_12_abi_ck.Click += new System.EventHandler(this.Chiave_12_abi_ck_CheckedChanged);
+            this.chiave_12_abi_ck.Click += new System.EventHandler(this.Chiave_12_abi_ck_Click);
             // 
             // chiave_12_nome_tb
             // 
@@ -1621,7 +1621,7 @@ namespace programmazione
             this.chiave_13_abi_ck.Name = "chiave_13_abi_ck";
             this.chiave_13_abi_ck.TabIndex = 25;
             this.chiave_13_abi_ck.Text = "Chiave 13";
-            this.chiave_13_abi_ck.Click += new System.EventHandler(this.Chiave_13_abi_ck_CheckedChanged);
+            this.chiave_13_abi_ck.Click += new System.EventHandler(this.Chiave_13_abi_ck_Click);
             // 
             // chiave_13_nome_tb
             // 
@@ -1702,7 +1702,7 @@ namespace programmazione
             this.chiave_14_abi_ck.Name = "chiave_14_abi_ck";
             this.chiave_14_abi_ck.TabIndex = 30;
             this.chiave_14_abi_ck.Text = "Chiave 14";
-            this.chiave_14_abi_ck.Click += new System.EventHandler(this.Chiave_14_abi_ck_CheckedChanged);
+            this.chiave_14_abi_ck.Click += new System.EventHandler(this.Chiave_14_abi_ck_Click);
             // 
             // chiave_14_nome_tb
             // 
@@ -1783,7 +1783,7 @@ namespace programmazione
             this.chiave_15_abi_ck.Name = "chiave_15_abi_ck";
             this.chiave_15_abi_ck.TabIndex = 35;
             this.chiave_15_abi_ck.Text = "Chiave 15";
-            this.chiave_15_abi_ck.Click += new System.EventHandler(this.Chiave_15_abi_ck_CheckedChanged);
+            this.chiave_15_abi_ck.Click += new System.EventHandler(this.Chiave_15_abi_ck_Click);
             // 
             // chiave_15_nome_tb
             // 
@@ -1864,7 +1864,7 @@ namespace programmazione
             this.chiave_16_abi_ck.Name = "chiave_16_abi_ck";
             this.chiave_16_abi_ck.TabIndex = 40;
             this.chiave_16_abi_ck.Text = "Chiave 16";
-            this.chiave_16_abi_ck.Click += new System.EventHandler(this.Chiave_16_abi_ck_CheckedChanged);
+            this.chiave_16_abi_ck.Click += new System.EventHandler(this.Chiave_16_abi_ck_Click);
             // 
             // chiave_16_nome_tb
             // 

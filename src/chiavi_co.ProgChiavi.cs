@@ -580,108 +580,108 @@ namespace programmazione
         }
         #endregion
         #region ACQUISIZIONE CHIAVI
-        #region Chiave_01_abi_cb_CheckedChanged
-        #region Chiave_01_abi_cb_CheckedChanged
+        #region Chiave_01_abi_ck_Click
+        #region Chiave_01_abi_ck_Click
         /// <summary>
         /// Handlers for keys 1 to 16 pass the zero-based slot index.
         /// </summary>
-        private void Chiave_01_abi_ck_CheckedChanged(object sender, EventArgs e)
+        private void Chiave_01_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(0);
         }
         #endregion
 
         #endregion
-        #region Chiave_02_abi_cb_CheckedChanged
-        private void Chiave_02_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_02_abi_ck_Click
+        private void Chiave_02_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(1);
         }
         #endregion
-        #region Chiave_03_abi_cb_CheckedChanged
-        private void Chiave_03_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_03_abi_ck_Click
+        private void Chiave_03_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(2);
         }
         #endregion
-        #region Chiave_04_abi_cb_CheckedChanged
-        private void Chiave_04_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_04_abi_ck_Click
+        private void Chiave_04_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(3);
         }
         #endregion
-        #region Chiave_05_abi_cb_CheckedChanged
-        private void Chiave_05_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_05_abi_ck_Click
+        private void Chiave_05_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(4);
         }
         #endregion
-        #region Chiave_06_abi_cb_CheckedChanged
-        private void Chiave_06_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_06_abi_ck_Click
+        private void Chiave_06_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(5);
         }
         #endregion
-        #region Chiave_07_abi_cb_CheckedChanged
-        private void Chiave_07_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_07_abi_ck_Click
+        private void Chiave_07_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(6);
         }
         #endregion
-        #region Chiave_08_abi_cb_CheckedChanged
-        private void Chiave_08_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_08_abi_ck_Click
+        private void Chiave_08_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(7);
         }
         #endregion
-        #region Chiave_09_abi_cb_CheckedChanged
-        private void Chiave_09_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_09_abi_ck_Click
+        private void Chiave_09_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(8);
         }
 
         #endregion
-        #region Chiave_10_abi_cb_CheckedChanged
-        private void Chiave_10_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_10_abi_ck_Click
+        private void Chiave_10_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(9);
         }
 
         #endregion
-        #region Chiave_11_abi_cb_CheckedChanged
-        private void Chiave_11_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_11_abi_ck_Click
+        private void Chiave_11_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(10);
         }
         #endregion
-        #region Chiave_12_abi_cb_CheckedChanged
-        private void Chiave_12_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_12_abi_ck_Click
+        private void Chiave_12_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(11);
         }
         #endregion
-        #region Chiave_13_abi_cb_CheckedChanged
-        private void Chiave_13_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_13_abi_ck_Click
+        private void Chiave_13_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(12);
         }
 
         #endregion
-        #region Chiave_14_abi_cb_CheckedChanged
-        private void Chiave_14_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_14_abi_ck_Click
+        private void Chiave_14_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(13);
         }
 
         #endregion
-        #region Chiave_15_abi_cb_CheckedChanged
-        private void Chiave_15_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_15_abi_ck_Click
+        private void Chiave_15_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(14);
         }
         #endregion
-        #region Chiave_16_abi_cb_CheckedChanged
-        private void Chiave_16_abi_ck_CheckedChanged(object sender, EventArgs e)
+        #region Chiave_16_abi_ck_Click
+        private void Chiave_16_abi_ck_Click(object sender, EventArgs e)
         {
             ACQUISISCI_CHIAVE(15);
         }
