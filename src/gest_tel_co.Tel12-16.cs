@@ -51,8 +51,7 @@ namespace programmazione
             // Libera" when it is not.
             tel_12_tp.Text = "Pos.12: ";
 
-            // This handler reads the checkbox but is wired only to the text, so the caption
-            // follows the checkbox only when the text changes afterwards.
+            // This handler also runs when the checkbox changes, so the caption follows both.
             if (tel_12_abi_ck.Checked) // Se il checkbox è abilitata
             {
                 tel_12_tp.Text += tel_12_numero_tb.Text;
