@@ -205,7 +205,7 @@ namespace programmazione
         // CONTROLLO PERIFERICHE PRESENTI SUL BUS 485 
         private void CHECK_PERIF_COLLEGATE()
         {
-            string a = null;
+            string LOG = null;
             int len = 0;
             ListViewItem my_item;
             string tipo_per = null;
@@ -224,8 +224,8 @@ namespace programmazione
             def.usb2.port_write[2] = 0xFE;
             try
             {
-                a = BitConverter.ToString(def.usb2.port_write, 0, 3);
-                if (Programmazione.SCRIVI_LOG) Programmazione.file_log.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " Richiesta " + a);
+                LOG = BitConverter.ToString(def.usb2.port_write, 0, 3);
+                if (Programmazione.SCRIVI_LOG) Programmazione.file_log.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " Richiesta " + LOG);
 
                 def.usb2._serialPort.DiscardInBuffer();
                 def.usb2._serialPort.Write(def.usb2.port_write, 0, 3);
@@ -252,10 +252,10 @@ namespace programmazione
                 Array.Clear(def.usb2.port_read, 0, def.usb2.port_read.Length);
                 def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
 
-                a = BitConverter.ToString(def.usb2.port_read, 1, len);
+                LOG = BitConverter.ToString(def.usb2.port_read, 1, len);
                 if (def.usb2.port_read[0] == 2) break;
                 
-                if (Programmazione.SCRIVI_LOG) Programmazione.file_log.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " RX485 " + a);
+                if (Programmazione.SCRIVI_LOG) Programmazione.file_log.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " RX485 " + LOG);
 
                 //byte 3 e 4 mi servono per controllo errori che sono in chiaro
                 if (def.usb2.port_read[3] == 0xFF)
