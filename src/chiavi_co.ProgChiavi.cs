@@ -531,17 +531,7 @@ namespace programmazione
                         // A reply that arrives in pieces is read on until it is whole: 0x07 and
                         // its reason, or the 7 bytes that end with the key code.
                         int attesi = def.usb2.port_read[0] == 0x07 ? 2 : 7;
-                        while (letti < attesi && def.usb2.timer_1_end == false && STOP_LETTURA_CHIAVE == false)
-                        {
-                            if (def.usb2._serialPort.BytesToRead > 0)
-                            {
-                                letti += def.usb2._serialPort.Read(def.usb2.port_read, letti, def.usb2.port_read.Length - letti);
-                            }
-                            else
-                            {
-                                Thread.Sleep(10); Application.DoEvents();
-                            }
-                        }
+                        def.usb2.RICEVI_RESTO(letti, attesi, () => STOP_LETTURA_CHIAVE);
                         try
                         {
                             // A failed format only loses the log line.

@@ -79,18 +79,7 @@ namespace programmazione
                         // A reply that arrives in pieces is read on until it is whole: 0x09 and
                         // the 4-byte code, or 0x07 and its reason.
                         int attesi = def.usb2.port_read[0] == 0x09 ? 5 : (def.usb2.port_read[0] == 0x07 ? 2 : 1);
-                        while (letti < attesi && def.usb2.timer_1_end == false && STOP_LETTURA_CHIAVE == false)
-                        {
-                            if (def.usb2._serialPort.BytesToRead > 0)
-                            {
-                                letti += def.usb2._serialPort.Read(def.usb2.port_read, letti, def.usb2.port_read.Length - letti);
-                            }
-                            else
-                            {
-                                System.Threading.Thread.Sleep(10);
-                                System.Windows.Forms.Application.DoEvents();
-                            }
-                        }
+                        def.usb2.RICEVI_RESTO(letti, attesi, () => STOP_LETTURA_CHIAVE);
                         try
                         {
                             // If nbyte exceeds what fits after offset 1, ToString throws. The

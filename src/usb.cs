@@ -293,6 +293,27 @@ namespace programmazione
             return true;
         }
 
+        /// <summary>
+        /// For the replies the screens wait for themselves (key, remote, radio zone): with letti bytes
+        /// of a reply already in port_read, reads on until there are n, the countdown runs out or
+        /// fermo() is true. Window messages are pumped meanwhile, so the user can still stop.
+        /// </summary>
+        public void RICEVI_RESTO(int letti, int n, Func<bool> fermo)
+        {
+            while (letti < n && !timer_1_end && !fermo())
+            {
+                if (_serialPort.BytesToRead > 0)
+                {
+                    letti += _serialPort.Read(port_read, letti, port_read.Length - letti);
+                }
+                else
+                {
+                    Thread.Sleep(10);
+                    System.Windows.Forms.Application.DoEvents();
+                }
+            }
+        }
+
         private static byte CHECKSUM(byte[] frame, int da, int a)
         {
             byte chk = 0;

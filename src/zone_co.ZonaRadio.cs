@@ -156,18 +156,7 @@ namespace programmazione
 						Array.Clear(def.usb2.port_read, 0, def.usb2.port_read.Length);
 						int letti = def.usb2._serialPort.Read(def.usb2.port_read, 0, def.usb2.port_read.Length);
 						int attesi = def.usb2.port_read[0] == 9 ? 5 : (def.usb2.port_read[0] == 7 ? 2 : 1);
-						while (letti < attesi && !def.usb2.timer_1_end && !STOP_LETTURA_ZONA_RADIO)
-						{
-							if (def.usb2._serialPort.BytesToRead > 0)
-							{
-								letti += def.usb2._serialPort.Read(def.usb2.port_read, letti, def.usb2.port_read.Length - letti);
-							}
-							else
-							{
-								Thread.Sleep(10);
-								Application.DoEvents();
-							}
-						}
+						def.usb2.RICEVI_RESTO(letti, attesi, () => STOP_LETTURA_ZONA_RADIO);
 						try
 						{
 							// With a single byte received, num is 0 and ToString may throw; the
