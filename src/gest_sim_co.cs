@@ -40,7 +40,7 @@ namespace programmazione
         // visualizza programmazione gestione sim
         public void VIS_PROG_GEST_SIM()
         {
-            gest_sim_numero_tb.Text = life_test_co.LEGGI_NUMERO(13, 16);
+            gest_sim_numero_tb.Text = life_test_co.LEGGI_NUMERO(13, 16, 8);
             for (int b = 0; b < 8; b++)
             {
                 gest_sim_prog_bx_ck[b].Checked = (prog.prog_centrale[13, 24] & (1 << b)) != 0;

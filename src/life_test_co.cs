@@ -32,7 +32,7 @@ namespace programmazione
         // visualizza programmazione life test
         public void VIS_PROG_LIFE_TEST()
         {
-            life_test_numero_tb.Text = LEGGI_NUMERO(13, 0);
+            life_test_numero_tb.Text = LEGGI_NUMERO(13, 0, 8);
             life_test_giorni_ud.Value = prog.prog_centrale[13, 8];
             for (int b = 0; b < 8; b++)
             {
@@ -53,13 +53,14 @@ namespace programmazione
         }
 
         /// <summary>
-        /// Reads up to 16 digits from the 8 bytes at [riga, col]. Position p is the high nibble of
-        /// byte p/2 when p is even, the low nibble when odd; the first nibble of 10 or more ends it.
+        /// Reads up to 2*n digits from the n bytes at [riga, col] (8 for a phone number, 3 for a
+        /// user code). Position p is the high nibble of byte p/2 when p is even, the low nibble when
+        /// odd; the first nibble of 10 or more ends it.
         /// </summary>
-        internal static string LEGGI_NUMERO(int riga, int col)
+        internal static string LEGGI_NUMERO(int riga, int col, int n)
         {
             string numero = "";
-            for (int p = 0; p < 16; p++)
+            for (int p = 0; p < n * 2; p++)
             {
                 int v = prog.prog_centrale[riga, col + p / 2];
                 v = ((p & 0x01) == 0) ? (v >> 4) : (v & 0x0F);
@@ -77,7 +78,7 @@ namespace programmazione
         /// </summary>
         internal static void SCRIVI_NUMERO(int riga, int col, string numero)
         {
-            if (numero == LEGGI_NUMERO(riga, col)) return;
+            if (numero == LEGGI_NUMERO(riga, col, 8)) return;
             for (int p = 0; p < 16; p += 2)
             {
                 int alto = (p < numero.Length) ? numero[p] - '0' : 15;
