@@ -101,23 +101,9 @@ namespace programmazione
             }
         }
 
-        /// <summary>
-        /// Keeps only the digits 0-9 in the number box.
-        /// </summary>
         private void Gest_sim_numero_tb_TextChanged(object sender, EventArgs e)
         {
-            string cifre = "";
-            foreach (char c in gest_sim_numero_tb.Text)
-            {
-                if (c >= '0' && c <= '9') cifre += c;
-            }
-            if (cifre != gest_sim_numero_tb.Text)
-            {
-                // the caret stays after the last digit typed rather than going back to the start
-                int pos = gest_sim_numero_tb.SelectionStart - (gest_sim_numero_tb.Text.Length - cifre.Length);
-                gest_sim_numero_tb.Text = cifre;
-                gest_sim_numero_tb.SelectionStart = Math.Max(0, pos);
-            }
+            life_test_co.SOLO_CIFRE(gest_sim_numero_tb);
         }
 
         //***************************************************************************

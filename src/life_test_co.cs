@@ -90,22 +90,27 @@ namespace programmazione
         }
 
         /// <summary>
-        /// Keeps only the digits 0-9 in the number box.
+        /// Keeps only the digits 0-9 in a number box (here and on Gestione SIM).
         /// </summary>
-        private void Life_test_numero_tb_TextChanged(object sender, EventArgs e)
+        internal static void SOLO_CIFRE(TextBox numero_tb)
         {
             string cifre = "";
-            foreach (char c in life_test_numero_tb.Text)
+            foreach (char c in numero_tb.Text)
             {
                 if (c >= '0' && c <= '9') cifre += c;
             }
-            if (cifre != life_test_numero_tb.Text)
+            if (cifre != numero_tb.Text)
             {
                 // the caret stays after the last digit typed rather than going back to the start
-                int pos = life_test_numero_tb.SelectionStart - (life_test_numero_tb.Text.Length - cifre.Length);
-                life_test_numero_tb.Text = cifre;
-                life_test_numero_tb.SelectionStart = Math.Max(0, pos);
+                int pos = numero_tb.SelectionStart - (numero_tb.Text.Length - cifre.Length);
+                numero_tb.Text = cifre;
+                numero_tb.SelectionStart = Math.Max(0, pos);
             }
+        }
+
+        private void Life_test_numero_tb_TextChanged(object sender, EventArgs e)
+        {
+            SOLO_CIFRE(life_test_numero_tb);
         }
 
         //***************************************************************************
