@@ -443,6 +443,10 @@ namespace programmazione
                 catch
                 {
                     MessageBox.Show("File non trovato!", "Lettura programmazione da archivio", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    // Nothing was read: as for a file of the wrong size, the loaded configuration
+                    // and its baseline stay and no success is shown.
+                    stato_lb.Text = "";
+                    goto fine_lettura;
                 }
                 // Row 15 holds four 32-byte APN slots at offsets 0, 32, 64 and 96. A slot whose
                 // first byte is 0 is taken as empty. Only the first three slots have a default to
@@ -512,8 +516,8 @@ namespace programmazione
         /// <summary>
         /// Shows a save dialog, flushes the controls into prog.prog_centrale through GEN_PROG and
         /// writes the 32 x 256 buffer as a flat 8192-byte file, row by row. SAVE_ANNULLA tells
-        /// callers whether the user closed the dialog without saving, so they can stop what they
-        /// were doing.
+        /// callers whether nothing was saved (the dialog closed, or the file could not be written),
+        /// so they can stop what they were doing.
         /// </summary>
         public void SALVA_SU_FILE()
         {
@@ -553,16 +557,18 @@ namespace programmazione
                         }
                     }
                     dati.Close();
+                    // The saved content becomes the new baseline for CHECK_PROG_LETTA, so the user is
+                    // not asked to save again until something changes.
+                    COPIA_PROG_LETTA();
                     stato_lb.ForeColor = Color.Green;
                     stato_lb.Text = "Programmazione salvata su archivio: " + Path.GetFileNameWithoutExtension(file_prog.FileName);
                 }
                 catch
                 {
                     MessageBox.Show("File non presente!", "Salva file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    // Nothing was saved: the baseline stays, and callers stop as on a cancel.
+                    SAVE_ANNULLA = true;
                 }
-                // The saved content becomes the new baseline for CHECK_PROG_LETTA, so the user is
-                // not asked to save again until something changes.
-                COPIA_PROG_LETTA();
             }
             else
             {

@@ -102,6 +102,19 @@ namespace programmazione.Tests
                 Assert.Equal("", App.Get<ToolStripItem>(App.Form, "stato_lb").Text);
                 File.Delete(bad);
                 File.Open(bad, FileMode.CreateNew).Close();
+
+                // an archive that can't be opened loads nothing and shows no success; a save that
+                // can't be written keeps the edit as unsaved and stops New, which asked for it
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Dialogs.Answer(file, () => App.Call(App.Form, "Leggi_da_file_btn_Click", null, EventArgs.Empty));
+                    Assert.Equal("", App.Get<ToolStripItem>(App.Form, "stato_lb").Text);
+                    zone_co.zona_xx_nome_tb[1].Text = "Cantina";
+                    Dialogs.Answer(file, () => App.Call(App.Form, "Nuova_prg_btn_Click", null, EventArgs.Empty));
+                    Assert.Equal("Cantina", zone_co.zona_xx_nome_tb[1].Text);
+                    App.Form.CHECK_PROG_LETTA();
+                    Assert.True(App.Get<bool>(App.Form, "PROG_LETTA_NEW"));
+                }
             }
             finally
             {
